@@ -16,7 +16,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
             // The header goes out before the switch. If the value turns out to be unknown, the
             // throw below leaves a header with no value behind, so the output stream must not be
             // used after an exception here.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Every case writes its own numeric value unchanged. The switch exists only to reject
             // values that are not named members of MsgId.
             switch(oval) {
@@ -302,7 +302,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
         if(oval != global::marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_join_req) {
             // As above, the header is emitted before the value is validated. A failure in the
             // switch leaves a dangling header in dest.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             switch(oval) {
                 case global::marble.valvobex.chatting.protocol.MsgId.ntf_client_chatting_connected: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::marble.valvobex.chatting.protocol.MsgId.ntf_client_chatting_connected, dest); break;
                 case global::marble.valvobex.chatting.protocol.MsgId.ntf_client_chatting_disconnected: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::marble.valvobex.chatting.protocol.MsgId.ntf_client_chatting_disconnected, dest); break;

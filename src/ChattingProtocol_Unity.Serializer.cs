@@ -278,7 +278,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
 		// CHATTING_DONE.
 		if (msgid != global::marble.valvobex.chatting.protocol.MsgId.CHATTING_RES_INFORMATION_ERROR)
 		{
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 			// These numbers must stay identical to the tables in both Read methods; if one side
 			// changes alone, a round trip either yields a different MsgId or throws on read.
 			switch (msgid)

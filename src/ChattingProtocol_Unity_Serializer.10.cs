@@ -1,4 +1,3 @@
-using ProtoBuf = global::ProtoBuf;
 using pb = global::ProtoBuf;
 using g = marble.valvobex.chatting.protocol;
 

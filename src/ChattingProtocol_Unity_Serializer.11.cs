@@ -5,7 +5,7 @@ using System;
 /// numbers, so the wire layout stays stable only while those numbers and the enum mappings below
 /// stay unchanged.
 /// </summary>
-public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
+public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
 {
 	/// <summary>
 	/// Writes a join notice: field 1 is the message type, field 2 the sending user id, field 3 the
@@ -23,9 +23,9 @@ public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
 		// Field 1 is left out entirely when msgid equals this value, which this writer treats as
 		// the default. A reader then keeps whatever msgid the freshly constructed object already
 		// holds, so both sides must agree on that default.
-		if ((msgid_1 = guild_chatting_room_join_ntf_1.msgid) != marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_JOIN_REQ)
+		if ((msgid_1 = guild_chatting_room_join_ntf_1.msgid) != marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_CREATE_CHANNEL_REQ)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, ProtoWriter_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ProtoWriter_);
 			// Each enum member maps to an explicit wire number. The numbers are not contiguous,
 			// for example TEST_CLEAR_USERS_IND_RES is 500 rather than 411, so no arithmetic
 			// mapping can replace this table. Renumbering any entry breaks messages already
@@ -91,7 +91,7 @@ public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
 			case marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_CREATE_RES:
 				ProtoBuf.ProtoWriter.WriteInt32(302, ProtoWriter_);
 				break;
-			case marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_JOIN_REQ:
+			case marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_CREATE_CHANNEL_REQ:
 				ProtoBuf.ProtoWriter.WriteInt32(303, ProtoWriter_);
 				break;
 			case marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_JOIN_RES:
@@ -375,7 +375,7 @@ public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
 				msgid_2 = marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_CREATE_RES;
 				break;
 			case 303:
-				msgid_2 = marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_JOIN_REQ;
+				msgid_2 = marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_CREATE_CHANNEL_REQ;
 				break;
 			case 304:
 				msgid_2 = marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_JOIN_RES;
@@ -523,7 +523,7 @@ public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
 		// same one.
 		if ((msgid_1 = guild_chatting_room_join_req_1.msgid) != marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_CREATE_REQ)
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, ProtoWriter_);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, ProtoWriter_);
 			// This uses the same member-to-number table as the notice writer. The two tables must
 			// be changed together.
 			switch (msgid_1)
@@ -585,7 +585,7 @@ public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
 			case marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_CREATE_RES:
 				ProtoBuf.ProtoWriter.WriteInt32(302, ProtoWriter_);
 				break;
-			case marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_JOIN_REQ:
+			case marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_CREATE_CHANNEL_REQ:
 				ProtoBuf.ProtoWriter.WriteInt32(303, ProtoWriter_);
 				break;
 			case marble.valvobex.chatting.protocol.MsgId.GUILD_CHATTING_ROOM_JOIN_RES:

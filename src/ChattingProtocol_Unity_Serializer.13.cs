@@ -20,7 +20,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
         {
             // The id goes out as a varint. For example, 304 takes two bytes (0xB0 0x02) and 1
             // takes one.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             // Each enum member maps to a fixed wire number. These numbers must stay in step with
             // the switch in Read; changing one side alone makes messages decode as a different id
             // or throw.
@@ -255,7 +255,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
         // holding that id writes no field 1, and any other id is written explicitly.
         if (d != MsgId.ID_CHT_GUILD_CHATTING_ROOM_LEAVE_REQ)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
             // This mapping must match the numbers used by the readers. An id written with a
             // different number decodes as a different member on the other side.
             switch (d)

@@ -27,7 +27,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
 			// The field header is written before the value is chosen. If the switch falls to the
 			// default and throws, the output already holds a header with no value and must be
 			// thrown away.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Each enum member is written as a fixed wire number. For example, Guild_Withdraw_Rsp
 			// goes out as 400, and Guild_Leader_Transfer_Ntf as 500. These numbers are the
 			// protocol contract and must match the read switch and every peer exactly. Renumbering
@@ -526,7 +526,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
 		{
 			// The header comes before the switch, so an unmapped msgid throws after the header is
 			// already in the buffer. Treat the writer as failed once that happens.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (instance.msgid)
 			{
 			case marble.valvobex.chatting.protocol.MsgId.Chatting_Join_Req:

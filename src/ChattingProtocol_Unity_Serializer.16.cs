@@ -112,7 +112,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
         // supply 311 itself; any other value is range-checked before it goes on the wire.
         if ((val = instance.msgid) != (global::marble.valvobex.chatting.protocol.MsgId)311)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             switch ((int)val)
             {
                 case 1: case 2: case 3: case 4:
@@ -239,7 +239,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
     /// </summary>
     private static void Write(global::marble.valvobex.chatting.protocol.message_type instance, global::ProtoBuf.ProtoWriter writer)
     {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         switch ((int)instance)
         {
             case 1: case 2: case 3: case 4: case 5:

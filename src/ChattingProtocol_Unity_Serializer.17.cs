@@ -3,7 +3,7 @@
 /// to a fixed wire number explicitly, so renumbering or reordering enum members in code does not
 /// change the bytes, but every new member needs a line here.
 /// </summary>
-public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel {
 	/// <summary>
 	/// Writes a bare identifier as field 1 with varint encoding. The wire numbers are grouped by
 	/// hundreds (1 to 4, 100 to 102, 200 to 208, 301 to 312, 400 to 410, 500 to 514, 600 to 602)

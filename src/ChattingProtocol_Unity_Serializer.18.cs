@@ -125,7 +125,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
         // must assume 503 itself, because Read starts from default(MsgId), not from 503.
         if ((int)_msgid != 503)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             // Checked after the header is written, so a failure leaves a partial field in dest and
             // the output stream must be dropped.
             if (IsKnownMsgIdValue((int)_msgid))
@@ -145,7 +145,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
         // that gets no field 3 keeps whatever the instance already held.
         if (_accept_option != true)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(_accept_option, dest);
         }
         string _msg = instance.msg;

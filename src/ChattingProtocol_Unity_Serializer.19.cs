@@ -24,7 +24,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                 // The header is emitted before the value is checked. If the inner switch then
                 // throws for an unknown msgid, the header is already in the writer's buffer. Field
                 // 1 with Varint gives the tag byte (1 << 3) | 0 = 8.
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 // Each named MsgId member is written as its own integer. Any value outside this
                 // list, for example an integer cast into MsgId that names no member, reaches the
                 // default case and throws instead of putting an undefined identifier on the wire.
@@ -249,7 +249,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
         switch (instance.msgid)
         {
             default:
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
                 switch (instance.msgid)
                 {
                     case global::marble.valvobex.chatting.protocol.MsgId.GrdReq: global::ProtoBuf.ProtoWriter.WriteInt32((int)global::marble.valvobex.chatting.protocol.MsgId.GrdReq, writer); break;

@@ -135,7 +135,7 @@
             // must stay 60 to round-trip.
             if(tmp != 60)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
                 global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -217,7 +217,7 @@
             global::marble.valvobex.chatting.constant.auth_type val = _marble_valvobex_chatting_constant_mconsole_info.auth_type;
             // The auth_type header is written every time, even for api_key, which encodes as 0. A
             // reader therefore always sees field 3 from this writer.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             // Each enum member maps to an explicit wire number, so the wire values do not follow
             // the C# declaration order: api_key is 0, login_id is 1, ticket is 2. A new member
             // must be added to this switch and to the reader's switch with the same number.
@@ -426,7 +426,7 @@
             int tmp = _marble_valvobex_chatting_constant_monitor_data.total_session_count;
             // total_session_count is written every time, including 0, unlike the optional string
             // and nested fields.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
@@ -656,12 +656,12 @@
         if((object)_marble_valvobex_chatting_constant_qos_info.GetType() != (object)typeof(global::marble.valvobex.chatting.constant.qos_info)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::marble.valvobex.chatting.constant.qos_info), _marble_valvobex_chatting_constant_qos_info.GetType());
         {
             int tmp = _marble_valvobex_chatting_constant_qos_info.period_msec;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = _marble_valvobex_chatting_constant_qos_info.max_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(_marble_valvobex_chatting_constant_qos_info, dest);
@@ -828,12 +828,12 @@
             // Both counts are written every time, so a room with zero rooms or users still emits
             // its count fields.
             int tmp = _marble_valvobex_chatting_constant_room_status.room_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             int tmp = _marble_valvobex_chatting_constant_room_status.total_user_count;
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
             global::ProtoBuf.ProtoWriter.AppendExtensionData(_marble_valvobex_chatting_constant_room_status, dest);

@@ -133,7 +133,7 @@ if(obj.GetType() != typeof(global::marble.valvobex.chatting.protocol.multi_chatt
 // value for it and keeps whatever msgid the newly created object already holds. Changing this
 // compared value changes which message type travels as "absent".
 if(obj.msgid != global::marble.valvobex.chatting.protocol.MsgId.MC_SECONDARY_COMM_END_REQ){
-ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 // The enum is written as its agreed numeric code, for example MC_LOGIN_REQ as 100 and
 // MC_CALL_DIRECTSTT_NTF as 602, so reordering the enum members does not change the bytes.
 switch(obj.msgid){

@@ -5,7 +5,7 @@ using ProtoBuf.Meta;
 /// Type model for chat wire messages. Each message type has a Write and Read pair, and nested
 /// messages are written or read by calling the matching overload inside a length-prefixed sub-item.
 /// </summary>
-public sealed class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel {
+public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel {
     /// <summary>
     /// Writes a notification_res as field 1 (msgid, varint) and then field 2 (error_code,
     /// length-delimited). Any extension data that was kept when the message was read is written

@@ -493,7 +493,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
 		{
 			// The header is written before the value is known to be valid. An unlisted value still
 			// throws in the default case below, after the header has gone to the stream.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			switch (msgid)
 			{
 			case MsgId.MSG_CON_REQ_ALIVE:

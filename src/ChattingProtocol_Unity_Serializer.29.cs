@@ -74,37 +74,37 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
         case global::marble.valvobex.chatting.protocol.MsgId.BLOCK_USER_INGORE_NFY:
           ProtoBuf.ProtoWriter.WriteInt32(208, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_REQ:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_REQ:
           ProtoBuf.ProtoWriter.WriteInt32(301, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_RES:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_ACK:
           ProtoBuf.ProtoWriter.WriteInt32(302, writer);
           break;
         case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_NFY:
           ProtoBuf.ProtoWriter.WriteInt32(303, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_REQ:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_CREATE_CHANNEL_ACK:
           ProtoBuf.ProtoWriter.WriteInt32(304, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_RES:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_JOIN_CHANNEL_REQ:
           ProtoBuf.ProtoWriter.WriteInt32(305, writer);
           break;
         case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_NFY:
           ProtoBuf.ProtoWriter.WriteInt32(306, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_REQ:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_LEAVE_CHANNEL_REQ:
           ProtoBuf.ProtoWriter.WriteInt32(307, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_RES:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_LEAVE_CHANNEL_ACK:
           ProtoBuf.ProtoWriter.WriteInt32(308, writer);
           break;
         case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_NFY:
           ProtoBuf.ProtoWriter.WriteInt32(309, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_REQ:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_HOLD_CHANNEL_ACK:
           ProtoBuf.ProtoWriter.WriteInt32(310, writer);
           break;
-        case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_RES:
+        case global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_INFO_CHANNEL_REQ:
           ProtoBuf.ProtoWriter.WriteInt32(311, writer);
           break;
         case global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_NFY:
@@ -298,37 +298,37 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
               x1 = global::marble.valvobex.chatting.protocol.MsgId.BLOCK_USER_INGORE_NFY;
               break;
             case 301:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_REQ;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_REQ;
               break;
             case 302:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_RES;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_ACK;
               break;
             case 303:
               x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_NFY;
               break;
             case 304:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_REQ;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_CREATE_CHANNEL_ACK;
               break;
             case 305:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_RES;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_JOIN_CHANNEL_REQ;
               break;
             case 306:
               x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_NFY;
               break;
             case 307:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_REQ;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_LEAVE_CHANNEL_REQ;
               break;
             case 308:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_RES;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_LEAVE_CHANNEL_ACK;
               break;
             case 309:
               x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_NFY;
               break;
             case 310:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_REQ;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_HOLD_CHANNEL_ACK;
               break;
             case 311:
-              x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_RES;
+              x1 = global::marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_INFO_CHANNEL_REQ;
               break;
             case 312:
               x1 = global::marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_NFY;

@@ -24,7 +24,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // Wire numbers come from this explicit table, not from the enum's underlying int, so
         // renumbering MsgId members does not change the bytes. For example,
-        // zone_chatting_room_leave_req is always sent as 403. The table must stay identical to the
+        // CHATTING_GUILD_EXIT_ACK is always sent as 403. The table must stay identical to the
         // one in Read, or a value written here will not read back.
         switch(tmp)
         {
@@ -62,10 +62,10 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
           case MsgId.zone_player_vip_msg_chatting_notify : ProtoWriter.WriteInt32(312, dest); break;
 
           case MsgId.zone_chatting_room_join_notify : ProtoWriter.WriteInt32(400, dest); break;
-          case MsgId.zone_chatting_room_join_req : ProtoWriter.WriteInt32(401, dest); break;
-          case MsgId.zone_chatting_room_join_rsp : ProtoWriter.WriteInt32(402, dest); break;
-          case MsgId.zone_chatting_room_leave_req : ProtoWriter.WriteInt32(403, dest); break;
-          case MsgId.zone_chatting_room_leave_rsp : ProtoWriter.WriteInt32(404, dest); break;
+          case MsgId.CHATTING_GUILD_ENTER_ACK : ProtoWriter.WriteInt32(401, dest); break;
+          case MsgId.CHATTING_GUILD_EXIT_REQ : ProtoWriter.WriteInt32(402, dest); break;
+          case MsgId.CHATTING_GUILD_EXIT_ACK : ProtoWriter.WriteInt32(403, dest); break;
+          case MsgId.CHATTING_GUILD_CREATE_CHANNEL_REQ : ProtoWriter.WriteInt32(404, dest); break;
           case MsgId.zone_chatting_room_leave_ntf : ProtoWriter.WriteInt32(405, dest); break;
           case MsgId.s_si_zone_chatting_room_player_change_req : ProtoWriter.WriteInt32(406, dest); break;
           case MsgId.si_s_zone_chatting_room_player_change_rsp : ProtoWriter.WriteInt32(407, dest); break;
@@ -168,10 +168,10 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
             case 312: msgid = marble.valvobex.chatting.protocol.MsgId.zone_player_vip_msg_chatting_notify; break;
 
             case 400: msgid = marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_join_notify; break;
-            case 401: msgid = marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_join_req; break;
-            case 402: msgid = marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_join_rsp; break;
-            case 403: msgid = marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_leave_req; break;
-            case 404: msgid = marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_leave_rsp; break;
+            case 401: msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_GUILD_ENTER_ACK; break;
+            case 402: msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_GUILD_EXIT_REQ; break;
+            case 403: msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_GUILD_EXIT_ACK; break;
+            case 404: msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_GUILD_CREATE_CHANNEL_REQ; break;
             case 405: msgid = marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_leave_ntf; break;
             case 406: msgid = marble.valvobex.chatting.protocol.MsgId.s_si_zone_chatting_room_player_change_req; break;
             case 407: msgid = marble.valvobex.chatting.protocol.MsgId.si_s_zone_chatting_room_player_change_rsp; break;
@@ -244,7 +244,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
       marble.valvobex.chatting.protocol.MsgId tmp;
       // Here the omitted default is the request's own id (403), not the notice's 405. The
       // round-trip rule still applies: the value survives only if a new instance already holds it.
-      if(((int)(tmp=_zone_chatting_room_leave_req.msgid)) != ((int)marble.valvobex.chatting.protocol.MsgId.zone_chatting_room_leave_req))
+      if(((int)(tmp=_zone_chatting_room_leave_req.msgid)) != ((int)marble.valvobex.chatting.protocol.MsgId.CHATTING_GUILD_EXIT_ACK))
       {
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // This table must match the notice's table and the one in Read entry for entry, since
@@ -283,10 +283,10 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
           case MsgId.zone_player_vip_msg_chatting_notify : ProtoWriter.WriteInt32(312, dest); break;
 
           case MsgId.zone_chatting_room_join_notify : ProtoWriter.WriteInt32(400, dest); break;
-          case MsgId.zone_chatting_room_join_req : ProtoWriter.WriteInt32(401, dest); break;
-          case MsgId.zone_chatting_room_join_rsp : ProtoWriter.WriteInt32(402, dest); break;
-          case MsgId.zone_chatting_room_leave_req : ProtoWriter.WriteInt32(403, dest); break;
-          case MsgId.zone_chatting_room_leave_rsp : ProtoWriter.WriteInt32(404, dest); break;
+          case MsgId.CHATTING_GUILD_ENTER_ACK : ProtoWriter.WriteInt32(401, dest); break;
+          case MsgId.CHATTING_GUILD_EXIT_REQ : ProtoWriter.WriteInt32(402, dest); break;
+          case MsgId.CHATTING_GUILD_EXIT_ACK : ProtoWriter.WriteInt32(403, dest); break;
+          case MsgId.CHATTING_GUILD_CREATE_CHANNEL_REQ : ProtoWriter.WriteInt32(404, dest); break;
           case MsgId.zone_chatting_room_leave_ntf : ProtoWriter.WriteInt32(405, dest); break;
           case MsgId.s_si_zone_chatting_room_player_change_req : ProtoWriter.WriteInt32(406, dest); break;
           case MsgId.si_s_zone_chatting_room_player_change_rsp : ProtoWriter.WriteInt32(407, dest); break;

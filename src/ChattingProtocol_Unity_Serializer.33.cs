@@ -51,7 +51,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.ZONE_LEAVE_RES) ProtoWriter.WriteInt32(206, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.ZONE_LEAVE_NOTICE) ProtoWriter.WriteInt32(207, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LIST_REQ) ProtoWriter.WriteInt32(208, writer);
-            else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_REQ) ProtoWriter.WriteInt32(301, writer);
+            else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_REQ) ProtoWriter.WriteInt32(301, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_RES) ProtoWriter.WriteInt32(302, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_NOTICE) ProtoWriter.WriteInt32(303, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_GET_REQ) ProtoWriter.WriteInt32(304, writer);
@@ -162,7 +162,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                 else if (index == 206) msgid = marble.valvobex.chatting.protocol.MsgId.ZONE_LEAVE_RES;
                 else if (index == 207) msgid = marble.valvobex.chatting.protocol.MsgId.ZONE_LEAVE_NOTICE;
                 else if (index == 208) msgid = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LIST_REQ;
-                else if (index == 301) msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_REQ;
+                else if (index == 301) msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_REQ;
                 else if (index == 302) msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_RES;
                 else if (index == 303) msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_NOTICE;
                 else if (index == 304) msgid = marble.valvobex.chatting.protocol.MsgId.CHATTING_GET_REQ;
@@ -247,7 +247,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.ZONE_LEAVE_RES) ProtoWriter.WriteInt32(206, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.ZONE_LEAVE_NOTICE) ProtoWriter.WriteInt32(207, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LIST_REQ) ProtoWriter.WriteInt32(208, writer);
-            else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_REQ) ProtoWriter.WriteInt32(301, writer);
+            else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_CONFIG_REQ) ProtoWriter.WriteInt32(301, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_RES) ProtoWriter.WriteInt32(302, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_NOTICE) ProtoWriter.WriteInt32(303, writer);
             else if (currentVal == marble.valvobex.chatting.protocol.MsgId.CHATTING_GET_REQ) ProtoWriter.WriteInt32(304, writer);

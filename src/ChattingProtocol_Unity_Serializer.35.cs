@@ -26,7 +26,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
 	/// to, and an object of another type throws InvalidCastException. A key with no case writes
 	/// nothing and returns normally.
 	/// </summary>
-	protected internal override void Serialize(int key, object value, ProtoWriter dest) {
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
 		switch(key) {
 					case 0: Write((chatting.constant.auth_type)value, dest); return;
 					case 1: Write((chatting.constant.chatting_server_config)value, dest); return;
@@ -119,7 +119,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
 	/// Routes a read to the reader for its key. value is an existing object to merge into, or null
 	/// to start from nothing. A key with no case returns null rather than throwing.
 	/// </summary>
-	protected internal override object Deserialize(int key, object value, ProtoReader source) {
+	protected override object Deserialize(int key, object value, ProtoReader source) {
 		switch(key) {
 			// Keys 0, 14, 39 and 40 go through helpers instead of a direct cast, because casting a
 			// null object to a value type throws. The helper substitutes the type's default in

@@ -268,7 +268,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel {
 			// The header is written before the switch. A value that is not mapped therefore throws
 			// after the header is already in the output, so the writer's output is not usable
 			// after that exception.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			switch (msgid) {
 			case marble.valvobex.chatting.protocol.MsgId.CS_CHATTING_IN:
 				// These numbers must match the reader's table case for case. For example,
@@ -454,7 +454,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel {
 		// channel_no is always written, even when it is 0, so the field is present on the wire for
 		// every message.
 		int channel_no = message.channel_no;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(channel_no, writer);
 		// This must come after the known fields. It re-emits unknown fields captured by Read, so
 		// data from newer senders passes through unchanged.
@@ -666,7 +666,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel {
 					ProtoReader.NoteObject(message, reader);
 				}
 				// The value is read as a varint Int32. This matches the Write side, which uses
-				// WireType.Varint for field 2.
+				// WireType.Variant for field 2.
 				message.channel_no = reader.ReadInt32();
 				break;
 			default:

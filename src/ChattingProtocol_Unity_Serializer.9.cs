@@ -15,7 +15,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
 			// Field 1 is written as a varint of the mapped wire number, not the enum's numeric
 			// value, so the switch below is the contract with the peer and must match the Read
 			// switch value for value.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			// Each enum member maps to a fixed wire number; the numbers jump in steps (4 to 100,
 			// 208 to 301, 312 to 400, 410 to 500, 514 to 600), so a new member needs its own
 			// number added here and in Read, not a computed one.
@@ -502,7 +502,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
 		// no field 1.
 		if(((int)write != (int)(marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomChattingReq)))
 		{
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
 			switch(((marble.valvobex.chatting.protocol.MsgId)write))
 			{
 				case marble.valvobex.chatting.protocol.MsgId.SystemLoginReq:

@@ -1,4 +1,4 @@
-namespace marble.valvobex.chatting.protocol {
+using marble.valvobex.chatting.protocol;
 
 	public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf.Meta.TypeModel {
 	
@@ -350,4 +350,3 @@ namespace marble.valvobex.chatting.protocol {
 	
 	}
 
-} // marble.valvobex.chatting.protocol

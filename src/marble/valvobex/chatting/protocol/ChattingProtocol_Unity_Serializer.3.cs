@@ -1,5 +1,5 @@
 #pragma warning disable CS1591, CS0612
-namespace marble.valvobex.chatting.protocol {
+using marble.valvobex.chatting.protocol;
 
     public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel {
         /// <summary>
@@ -178,7 +178,7 @@ namespace marble.valvobex.chatting.protocol {
                         // its bytes, and EndSubItem must follow the nested Read to return to the
                         // outer message.
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val = marble.valvobex.chatting.protocol.ChattingProtocol_Unity_Serializer.Read(obj, source);
+                        var val = ChattingProtocol_Unity_Serializer.Read(obj, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         // The member is only replaced when the nested Read returns an object, so
@@ -229,7 +229,7 @@ namespace marble.valvobex.chatting.protocol {
             // Changing this condition changes which messages carry an explicit code on the wire.
             if(msgid_ != marble.valvobex.chatting.protocol.MsgId.BLOCK_USER_NTF)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 // Each enum member maps to a fixed integer on the wire, for example SEND_CHAT_REQ
                 // to 305 and FRIEND_ADD_REQ to 500. These numbers must match the read switch
                 // exactly, or a written message reads back as a different code or fails.
@@ -423,7 +423,7 @@ namespace marble.valvobex.chatting.protocol {
                 // EndSubItem must stay paired around the nested Write so the length prefix matches
                 // the bytes written between them.
                 var token = ProtoBuf.ProtoWriter.StartSubItem(obj, dest);
-                marble.valvobex.chatting.protocol.ChattingProtocol_Unity_Serializer.Write(obj, dest);
+                ChattingProtocol_Unity_Serializer.Write(obj, dest);
                 ProtoBuf.ProtoWriter.EndSubItem(token, dest);
             }
             // Fields kept from an earlier read that this serializer did not recognise are written
@@ -592,7 +592,7 @@ namespace marble.valvobex.chatting.protocol {
                         var obj = instance.chatting_msg;
 
                         var token = ProtoBuf.ProtoReader.StartSubItem(source);
-                        var val = marble.valvobex.chatting.protocol.ChattingProtocol_Unity_Serializer.Read(obj, source);
+                        var val = ChattingProtocol_Unity_Serializer.Read(obj, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
 
                         // A null result leaves the existing chatting_msg unchanged.
@@ -626,5 +626,4 @@ namespace marble.valvobex.chatting.protocol {
             return instance;
         }
     }
-}
 #pragma warning restore CS1591, CS0612

@@ -1,5 +1,5 @@
-namespace marble.valvobex.chatting.protocol
-{
+using marble.valvobex.chatting.protocol;
+
     public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -220,7 +220,7 @@ namespace marble.valvobex.chatting.protocol
                 // StartSubItem and EndSubItem must be paired around the nested write. The token
                 // from StartSubItem lets the writer fill in the length prefix of the sub-message.
                 var tmp = ProtoBuf.ProtoWriter.StartSubItem(tmp1, writer);
-                marble.valvobex.chatting.protocol.ChattingProtocol_Unity_Serializer.Write(tmp1, writer);
+                ChattingProtocol_Unity_Serializer.Write(tmp1, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
             }
             // Unknown fields captured during a read are written back at the end, so data this
@@ -319,7 +319,7 @@ namespace marble.valvobex.chatting.protocol
                         // 2 merges into the existing object instead of replacing it.
                         var tmp7 = obj.error_code;
                         var tmp6 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var tmp5 = marble.valvobex.chatting.protocol.ChattingProtocol_Unity_Serializer.Read(tmp7, reader);
+                        var tmp5 = ChattingProtocol_Unity_Serializer.Read(tmp7, reader);
                         // EndSubItem checks that the nested reader stopped exactly at the
                         // sub-message's length, and must follow the nested Read.
                         ProtoBuf.ProtoReader.EndSubItem(tmp6, reader);
@@ -560,11 +560,10 @@ namespace marble.valvobex.chatting.protocol
                 // The nested Write must run between StartSubItem and EndSubItem so that the length
                 // prefix matches the bytes it covers.
                 var tmp = ProtoBuf.ProtoWriter.StartSubItem(tmp2, writer);
-                marble.valvobex.chatting.protocol.ChattingProtocol_Unity_Serializer.Write(tmp2, writer);
+                ChattingProtocol_Unity_Serializer.Write(tmp2, writer);
                 ProtoBuf.ProtoWriter.EndSubItem(tmp, writer);
             }
             // Unknown fields kept from a previous read are appended last, after all known fields.
             ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
-}

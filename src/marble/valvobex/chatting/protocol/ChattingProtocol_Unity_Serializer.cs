@@ -1,7 +1,7 @@
 #pragma warning disable CS1591, CS0612, CS3021
 
-namespace marble.valvobex.chatting.protocol
-{
+using marble.valvobex.chatting.protocol;
+
   public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf.Meta.TypeModel
   {
     private static void Write(global::marble.valvobex.chatting.protocol.channel_chatting_room_leave_req obj, global::ProtoBuf.ProtoWriter writer)
@@ -475,15 +475,13 @@ namespace marble.valvobex.chatting.protocol
         // The same numbers identify the same MsgId in every message type.
         switch (msgid)
         {
-          // The shorter valvobex.chatting name resolves to the same enum, because this code sits inside
-          // namespace marble. It writes the same wire value as the fully qualified cases.
-          case valvobex.chatting.protocol.MsgId.CS_CHHS_ELAPSED_REQ:
+          case marble.valvobex.chatting.protocol.MsgId.CS_CHHS_ELAPSED_REQ:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-          case valvobex.chatting.protocol.MsgId.CS_CHHS_SYN_RESULT_NFY:
+          case marble.valvobex.chatting.protocol.MsgId.CS_CHHS_SYN_RESULT_NFY:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-          case valvobex.chatting.protocol.MsgId.CS_CHHS_SEQ_MAX_REQ:
+          case marble.valvobex.chatting.protocol.MsgId.CS_CHHS_SEQ_MAX_REQ:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
           case global::marble.valvobex.chatting.protocol.MsgId.CS_CHHS_SEQ_MAX_RES:
@@ -668,7 +666,7 @@ namespace marble.valvobex.chatting.protocol
         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem((object) obj1, writer);
         // The nested Write picks the error_code overload of this serializer, so the sub-message
         // follows that type's own rules for defaults and extension data.
-        global::marble.valvobex.chatting.protocol.ChattingProtocol_Unity_Serializer.Write(obj1, writer);
+        global::ChattingProtocol_Unity_Serializer.Write(obj1, writer);
         global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
       // Unknown fields of the response are re-emitted after field 2. This matches the ordering
@@ -676,5 +674,4 @@ namespace marble.valvobex.chatting.protocol
       global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, writer);
     }
   }
-}
 #pragma warning restore CS1591, CS0612, CS3021
