@@ -1,7 +1,6 @@
 // Encodes a sign-in request and a zone room list with the precompiled model, prints the bytes,
 // then reads them back through the same model and prints what came back.
 using System;
-using System.Collections.Generic;
 using System.IO;
 using marble.valvobex.chatting.protocol;
 
@@ -31,7 +30,7 @@ Console.WriteLine($"  msgid={(int)signinBack.msgid} user_id={signinBack.user_id}
 var list = new zone_chatting_room_list_res
 {
     error_code = new error_code { category = "ok", value = 1 },
-    zone_list = new List<zone_chatting_room_info>
+    zone_list =
     {
         new zone_chatting_room_info { zone_name = "A", zone_no = 1, joined_member_count = 3 },
         new zone_chatting_room_info { zone_name = "B", zone_no = 2, joined_member_count = 0 },

@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using marble.valvobex.chatting.protocol;
 using Xunit;
 using static ChattingProtocol.Unity.Tests.Wire;
@@ -36,7 +35,7 @@ namespace ChattingProtocol.Unity.Tests
             var list = new zone_chatting_room_list_res
             {
                 error_code = new error_code { category = "ok", value = 1 },
-                zone_list = new List<zone_chatting_room_info>
+                zone_list =
                 {
                     new zone_chatting_room_info { zone_name = "A", zone_no = 1, joined_member_count = 3 },
                     new zone_chatting_room_info { zone_name = "B", zone_no = 2 },

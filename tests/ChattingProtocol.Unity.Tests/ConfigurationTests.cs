@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using marble.valvobex.chatting.constant;
 using marble.valvobex.constant;
 using Xunit;
@@ -50,7 +49,7 @@ namespace ChattingProtocol.Unity.Tests
                 mconsole_config = new mconsole_config { api_uri = "http://console", refresh_sec = 30 },
                 stand_alone_config_without_mconsole = new stand_alone_config_without_mconsole
                 {
-                    mconsole_info = new List<mconsole_info>
+                    mconsole_info =
                     {
                         new mconsole_info { game_code = "g1", api_key = "k1", auth_type = auth_type.login_id },
                         new mconsole_info { game_code = "g2", api_key = "k2", auth_type = auth_type.ticket },
@@ -90,21 +89,20 @@ namespace ChattingProtocol.Unity.Tests
         public void MonitoringDataReadsBackWhole()
         {
             AssertBytes(new room_status { game_code = "g", room_count = 2, total_user_count = 10 }, "0A 01 67 10 02 18 0A");
-            List<room_status> Rooms(int n) => new List<room_status>
-            {
-                new room_status { game_code = "g1", room_count = n, total_user_count = n * 10 },
-                new room_status { game_code = "g2", room_count = n + 1, total_user_count = n * 20 },
-            };
-            AssertRoundTrip(new monitor_data
+            var monitor = new monitor_data
             {
                 address = "10.0.0.5:7000",
                 total_session_count = 1234,
                 system_log = new system_status { session_count = 5000000000, connected_count = 12, disconnected_count = 3 },
-                channel_log = Rooms(1),
-                guild_log = Rooms(2),
-                zone_log = Rooms(3),
-                multi_log = Rooms(4),
-            });
+            };
+            var n = 0;
+            foreach (var log in new[] { monitor.channel_log, monitor.guild_log, monitor.zone_log, monitor.multi_log })
+            {
+                n++;
+                log.Add(new room_status { game_code = "g1", room_count = n, total_user_count = n * 10 });
+                log.Add(new room_status { game_code = "g2", room_count = n + 1, total_user_count = n * 20 });
+            }
+            AssertRoundTrip(monitor);
         }
 
         [Fact]

@@ -50,7 +50,7 @@ namespace ChattingProtocol.Unity.Tests
             Assert.Equal(Describe(message), Describe(Read<T>(Hex(hex))));
         }
 
-        /// <summary>Every public field, nested messages and lists included, as text.</summary>
+        /// <summary>Every public field and list, nested messages included, as text.</summary>
         internal static string Describe(object value)
         {
             if (value == null) return "null";
@@ -59,8 +59,9 @@ namespace ChattingProtocol.Unity.Tests
             if (value is IList list) return "[" + string.Join(", ", list.Cast<object>().Select(Describe)) + "]";
             var type = value.GetType();
             if (type.IsPrimitive || type.IsEnum) return type.IsEnum ? Convert.ToInt32(value).ToString() : value.ToString();
-            return type.Name + "{" + string.Join(", ", type.GetFields(BindingFlags.Public | BindingFlags.Instance)
-                .Select(f => f.Name + "=" + Describe(f.GetValue(value)))) + "}";
+            var fields = type.GetFields(BindingFlags.Public | BindingFlags.Instance).Select(f => f.Name + "=" + Describe(f.GetValue(value)));
+            var lists = type.GetProperties(BindingFlags.Public | BindingFlags.Instance).Select(p => p.Name + "=" + Describe(p.GetValue(value)));
+            return type.Name + "{" + string.Join(", ", fields.Concat(lists)) + "}";
         }
     }
 }

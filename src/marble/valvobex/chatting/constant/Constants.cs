@@ -86,10 +86,10 @@ namespace marble.valvobex.chatting.constant
         public string address;
         public int total_session_count;
         public system_status system_log;
-        public List<room_status> channel_log = new List<room_status>();
-        public List<room_status> guild_log = new List<room_status>();
-        public List<room_status> zone_log = new List<room_status>();
-        public List<room_status> multi_log = new List<room_status>();
+        public List<room_status> channel_log { get; } = new List<room_status>();
+        public List<room_status> guild_log { get; } = new List<room_status>();
+        public List<room_status> zone_log { get; } = new List<room_status>();
+        public List<room_status> multi_log { get; } = new List<room_status>();
     }
 
     public class qos_info : global::ProtoBuf.Extensible
@@ -114,7 +114,7 @@ namespace marble.valvobex.chatting.constant
 
     public class stand_alone_config_without_mconsole : global::ProtoBuf.Extensible
     {
-        public List<mconsole_info> mconsole_info = new List<mconsole_info>();
+        public List<mconsole_info> mconsole_info { get; } = new List<mconsole_info>();
     }
 
     public class system_status : global::ProtoBuf.Extensible

@@ -2232,6 +2232,6 @@ namespace marble.valvobex.chatting.protocol
     {
         public MsgId msgid = MsgId.ADMIN_ZONE_CHATTING_ROOM_LIST_RES;
         public error_code error_code;
-        public List<zone_chatting_room_info> zone_list = new List<zone_chatting_room_info>();
+        public List<zone_chatting_room_info> zone_list { get; } = new List<zone_chatting_room_info>();
     }
 }
