@@ -709,9 +709,6 @@ using marble.valvobex.chatting.protocol;
         /// is made on the first field, or at the end when there is none.
         /// </summary>
         private static marble.valvobex.chatting.protocol.multi_chatting_room_leave_ntf Read(marble.valvobex.chatting.protocol.multi_chatting_room_leave_ntf instance, ProtoBuf.ProtoReader source) {
-            // This holds the last decoded kind. It is copied into the instance only when field 1
-            // is present, so an absent field leaves instance.msgid untouched.
-            marble.valvobex.chatting.protocol.MsgId tmp4 = default;
             int num;
             // ReadFieldHeader returns 0 at the end of the data. The loop then stops, and no field
             // number 0 is ever handled.
@@ -728,190 +725,8 @@ using marble.valvobex.chatting.protocol;
                         }
                         else {
                         }
-                        // The wire carries a varint. Any number outside the table below throws
-                        // rather than storing an undefined enum value.
-                        int value = source.ReadInt32();
-                        switch(value) {
-                            case 1:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_LOGIN;
-                                break;
-                            case 2:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_LOGIN;
-                                break;
-                            case 3:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_LOGOUT;
-                                break;
-                            case 4:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_LOGOUT;
-                                break;
-                            case 100:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_SEND;
-                                break;
-                            case 101:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_SEND;
-                                break;
-                            case 102:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_CHATTING_RECV;
-                                break;
-                            case 200:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_TRYON_CHARACTER_SLOT;
-                                break;
-                            case 201:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_TRYON_CHARACTER_SLOT;
-                                break;
-                            case 202:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHANGE_CHARACTER_SLOT;
-                                break;
-                            case 203:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHANGE_CHARACTER_SLOT;
-                                break;
-                            case 204:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_USER;
-                                break;
-                            case 205:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_BLOCK_USER;
-                                break;
-                            case 206:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_CANCEL_USER;
-                                break;
-                            case 207:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_BLOCK_CANCEL_USER;
-                                break;
-                            case 208:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_USER_LIST;
-                                break;
-                            case 301:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_CHARACTER_CHANGE;
-                                break;
-                            case 302:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_CREATE;
-                                break;
-                            case 303:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_CREATE;
-                                break;
-                            case 304:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_DESTORY;
-                                break;
-                            case 305:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_DESTORY;
-                                break;
-                            case 306:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_BAN;
-                                break;
-                            case 307:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_BAN;
-                                break;
-                            case 308:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_UNBAN;
-                                break;
-                            case 309:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_UNBAN;
-                                break;
-                            case 310:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_ENTER;
-                                break;
-                            case 311:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_ENTER;
-                                break;
-                            case 312:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_LEAVE;
-                                break;
-                            case 400:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_LIST;
-                                break;
-                            case 401:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_LIST;
-                                break;
-                            case 402:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_DETAIL_INFO;
-                                break;
-                            case 403:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_DETAIL_INFO;
-                                break;
-                            case 404:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_WHISPER;
-                                break;
-                            case 405:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_WHISPER;
-                                break;
-                            case 406:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_WHISPER;
-                                break;
-                            case 407:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_WHISPER_LIST;
-                                break;
-                            case 408:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_WHISPER_LIST;
-                                break;
-                            case 409:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_KICK;
-                                break;
-                            case 410:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_KICK;
-                                break;
-                            case 500:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_KICK;
-                                break;
-                            case 501:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE;
-                                break;
-                            case 502:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE;
-                                break;
-                            case 503:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE;
-                                break;
-                            case 504:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE_OK;
-                                break;
-                            case 505:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE_OK;
-                                break;
-                            case 506:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE_OK;
-                                break;
-                            case 507:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE_NO;
-                                break;
-                            case 508:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE_NO;
-                                break;
-                            case 509:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE_NO;
-                                break;
-                            case 510:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_EXPIRED;
-                                break;
-                            case 511:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_EXPIRED;
-                                break;
-                            case 512:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_EXPIRED;
-                                break;
-                            case 513:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_K_MULTI_CHATTING_ROOM_KICK_RES;
-                                break;
-                            case 514:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_LEAVE;
-                                break;
-                            case 600:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_PROFILE_UPDATE;
-                                break;
-                            case 601:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_PROFILE_UPDATE;
-                                break;
-                            case 602:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_PROFILE_UPDATE;
-                                break;
-                            default:
-                                // A kind this build does not know aborts the whole read instead of
-                                // being kept as an unknown field.
-                                source.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), value);
-                                break;
-                        }
-                        marble.valvobex.chatting.protocol.MsgId next = tmp4;
                         // If field 1 repeats, the last value wins.
-                        instance.msgid = next;
+                        instance.msgid = ReadMultiChattingRoomMsgId(source);
                         break;
                     case 2:
                         if(instance == null) {
@@ -1167,9 +982,6 @@ using marble.valvobex.chatting.protocol;
         /// leave requests.
         /// </summary>
         private static marble.valvobex.chatting.protocol.multi_chatting_room_leave_req Read(marble.valvobex.chatting.protocol.multi_chatting_room_leave_req instance, ProtoBuf.ProtoReader source) {
-            // This holds the last decoded kind. It is copied into the instance only when field 1
-            // is present, so an absent field leaves instance.msgid untouched.
-            marble.valvobex.chatting.protocol.MsgId tmp4 = default;
             int num;
             // ReadFieldHeader returns 0 at the end of the data. The loop then stops, and no field
             // number 0 is ever handled.
@@ -1186,190 +998,8 @@ using marble.valvobex.chatting.protocol;
                         }
                         else {
                         }
-                        // The wire carries a varint. Any number outside the table below throws
-                        // rather than storing an undefined enum value.
-                        int value = source.ReadInt32();
-                        switch(value) {
-                            case 1:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_LOGIN;
-                                break;
-                            case 2:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_LOGIN;
-                                break;
-                            case 3:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_LOGOUT;
-                                break;
-                            case 4:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_LOGOUT;
-                                break;
-                            case 100:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_SEND;
-                                break;
-                            case 101:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_SEND;
-                                break;
-                            case 102:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_CHATTING_RECV;
-                                break;
-                            case 200:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_TRYON_CHARACTER_SLOT;
-                                break;
-                            case 201:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_TRYON_CHARACTER_SLOT;
-                                break;
-                            case 202:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHANGE_CHARACTER_SLOT;
-                                break;
-                            case 203:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHANGE_CHARACTER_SLOT;
-                                break;
-                            case 204:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_USER;
-                                break;
-                            case 205:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_BLOCK_USER;
-                                break;
-                            case 206:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_CANCEL_USER;
-                                break;
-                            case 207:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_BLOCK_CANCEL_USER;
-                                break;
-                            case 208:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_USER_LIST;
-                                break;
-                            case 301:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_CHARACTER_CHANGE;
-                                break;
-                            case 302:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_CREATE;
-                                break;
-                            case 303:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_CREATE;
-                                break;
-                            case 304:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_DESTORY;
-                                break;
-                            case 305:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_DESTORY;
-                                break;
-                            case 306:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_BAN;
-                                break;
-                            case 307:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_BAN;
-                                break;
-                            case 308:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_UNBAN;
-                                break;
-                            case 309:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_UNBAN;
-                                break;
-                            case 310:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_ENTER;
-                                break;
-                            case 311:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_ENTER;
-                                break;
-                            case 312:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_LEAVE;
-                                break;
-                            case 400:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_LIST;
-                                break;
-                            case 401:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_LIST;
-                                break;
-                            case 402:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_DETAIL_INFO;
-                                break;
-                            case 403:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_DETAIL_INFO;
-                                break;
-                            case 404:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_WHISPER;
-                                break;
-                            case 405:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_WHISPER;
-                                break;
-                            case 406:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_WHISPER;
-                                break;
-                            case 407:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_WHISPER_LIST;
-                                break;
-                            case 408:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_WHISPER_LIST;
-                                break;
-                            case 409:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_KICK;
-                                break;
-                            case 410:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_KICK;
-                                break;
-                            case 500:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_KICK;
-                                break;
-                            case 501:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE;
-                                break;
-                            case 502:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE;
-                                break;
-                            case 503:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE;
-                                break;
-                            case 504:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE_OK;
-                                break;
-                            case 505:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE_OK;
-                                break;
-                            case 506:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE_OK;
-                                break;
-                            case 507:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE_NO;
-                                break;
-                            case 508:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE_NO;
-                                break;
-                            case 509:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE_NO;
-                                break;
-                            case 510:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_EXPIRED;
-                                break;
-                            case 511:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_EXPIRED;
-                                break;
-                            case 512:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_EXPIRED;
-                                break;
-                            case 513:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_K_MULTI_CHATTING_ROOM_KICK_RES;
-                                break;
-                            case 514:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_LEAVE;
-                                break;
-                            case 600:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_R_PROFILE_UPDATE;
-                                break;
-                            case 601:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_A_PROFILE_UPDATE;
-                                break;
-                            case 602:
-                                tmp4 = marble.valvobex.chatting.protocol.MsgId.U_N_PROFILE_UPDATE;
-                                break;
-                            default:
-                                // A kind this build does not know aborts the whole read instead of
-                                // being kept as an unknown field.
-                                source.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), value);
-                                break;
-                        }
-                        marble.valvobex.chatting.protocol.MsgId next = tmp4;
                         // If field 1 repeats, the last value wins.
-                        instance.msgid = next;
+                        instance.msgid = ReadMultiChattingRoomMsgId(source);
                         break;
                     default:
                         if(instance == null) {
@@ -1394,6 +1024,194 @@ using marble.valvobex.chatting.protocol;
             else {
                 return (marble.valvobex.chatting.protocol.multi_chatting_room_leave_req)instance;
             }
+        }
+
+        /// <summary>
+        /// Reads field 1 of the multi room leave messages. Any number outside the table throws rather
+        /// than storing an undefined enum value.
+        /// </summary>
+        private static marble.valvobex.chatting.protocol.MsgId ReadMultiChattingRoomMsgId(ProtoBuf.ProtoReader source) {
+            marble.valvobex.chatting.protocol.MsgId msgid = default;
+            int value = source.ReadInt32();
+            switch(value) {
+                case 1:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_LOGIN;
+                    break;
+                case 2:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_LOGIN;
+                    break;
+                case 3:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_LOGOUT;
+                    break;
+                case 4:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_LOGOUT;
+                    break;
+                case 100:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_SEND;
+                    break;
+                case 101:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_SEND;
+                    break;
+                case 102:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_CHATTING_RECV;
+                    break;
+                case 200:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_TRYON_CHARACTER_SLOT;
+                    break;
+                case 201:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_TRYON_CHARACTER_SLOT;
+                    break;
+                case 202:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHANGE_CHARACTER_SLOT;
+                    break;
+                case 203:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHANGE_CHARACTER_SLOT;
+                    break;
+                case 204:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_USER;
+                    break;
+                case 205:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_BLOCK_USER;
+                    break;
+                case 206:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_CANCEL_USER;
+                    break;
+                case 207:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_BLOCK_CANCEL_USER;
+                    break;
+                case 208:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_BLOCK_USER_LIST;
+                    break;
+                case 301:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_CHARACTER_CHANGE;
+                    break;
+                case 302:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_CREATE;
+                    break;
+                case 303:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_CREATE;
+                    break;
+                case 304:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_DESTORY;
+                    break;
+                case 305:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_DESTORY;
+                    break;
+                case 306:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_BAN;
+                    break;
+                case 307:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_BAN;
+                    break;
+                case 308:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_UNBAN;
+                    break;
+                case 309:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_UNBAN;
+                    break;
+                case 310:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_ENTER;
+                    break;
+                case 311:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_ENTER;
+                    break;
+                case 312:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_LEAVE;
+                    break;
+                case 400:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_LIST;
+                    break;
+                case 401:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_LIST;
+                    break;
+                case 402:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_CHATTING_ROOM_DETAIL_INFO;
+                    break;
+                case 403:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_CHATTING_ROOM_DETAIL_INFO;
+                    break;
+                case 404:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_WHISPER;
+                    break;
+                case 405:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_WHISPER;
+                    break;
+                case 406:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_WHISPER;
+                    break;
+                case 407:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_WHISPER_LIST;
+                    break;
+                case 408:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_WHISPER_LIST;
+                    break;
+                case 409:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_KICK;
+                    break;
+                case 410:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_KICK;
+                    break;
+                case 500:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_KICK;
+                    break;
+                case 501:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE;
+                    break;
+                case 502:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE;
+                    break;
+                case 503:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE;
+                    break;
+                case 504:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE_OK;
+                    break;
+                case 505:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE_OK;
+                    break;
+                case 506:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE_OK;
+                    break;
+                case 507:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_INVITE_NO;
+                    break;
+                case 508:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_INVITE_NO;
+                    break;
+                case 509:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_INVITE_NO;
+                    break;
+                case 510:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_MULTI_CHATTING_ROOM_EXPIRED;
+                    break;
+                case 511:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_MULTI_CHATTING_ROOM_EXPIRED;
+                    break;
+                case 512:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_EXPIRED;
+                    break;
+                case 513:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_K_MULTI_CHATTING_ROOM_KICK_RES;
+                    break;
+                case 514:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_MULTI_CHATTING_ROOM_LEAVE;
+                    break;
+                case 600:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_R_PROFILE_UPDATE;
+                    break;
+                case 601:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_A_PROFILE_UPDATE;
+                    break;
+                case 602:
+                    msgid = marble.valvobex.chatting.protocol.MsgId.U_N_PROFILE_UPDATE;
+                    break;
+                default:
+                    // A kind this build does not know aborts the whole read instead of
+                    // being kept as an unknown field.
+                    source.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), value);
+                    break;
+            }
+            return msgid;
         }
     
     }
