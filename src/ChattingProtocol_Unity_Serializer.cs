@@ -1,606 +1,441 @@
-using marble.valvobex.chatting.constant;
+using System;
 using System.Collections.Generic;
-using ProtoBuf.Meta;
 using ProtoBuf;
+using ProtoBuf.Meta;
+using chatting = marble.valvobex.chatting;
+using error = marble.valvobex.chatting.error;
+using constant = marble.valvobex.constant;
+public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf.Meta.TypeModel {
 
-public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel {
-/// <summary>
-/// Maps each known type to a key used by the model; it starts empty here.
-/// </summary>
-private static readonly Dictionary<System.Type, int> knownTypes = new Dictionary<System.Type, int>();
-/// <summary>
-/// Enum members map to fixed wire numbers 0, 1 and 2 rather than to their declared values, so
-/// reordering the enum does not change stored data, but renumbering these cases would.
-/// </summary>
-private static void Write(marble.valvobex.chatting.constant.auth_type value, ProtoWriter writer)
-{
-ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
- switch (value)
- {
- case marble.valvobex.chatting.constant.auth_type.sign_in: ProtoWriter.WriteInt32((int)0, writer); break;
- case marble.valvobex.chatting.constant.auth_type.sign_out: ProtoWriter.WriteInt32((int)1, writer); break;
- case marble.valvobex.chatting.constant.auth_type.refresh: ProtoWriter.WriteInt32((int)2, writer); break;
- // Any value outside the three known members throws instead of writing an unknown number.
- default: ProtoWriter.ThrowEnumException(writer, value); break;
- }
-}
-/// <summary>
-/// The incoming value is ignored; the result depends only on the number read from the stream.
-/// </summary>
-private static marble.valvobex.chatting.constant.auth_type Read(marble.valvobex.chatting.constant.auth_type value, ProtoReader reader)
-{
-marble.valvobex.chatting.constant.auth_type result = default(marble.valvobex.chatting.constant.auth_type);
-int wireValue = reader.ReadInt32();
- switch (wireValue)
- {
- case (int)0: result = marble.valvobex.chatting.constant.auth_type.sign_in; break;
- case (int)1: result = marble.valvobex.chatting.constant.auth_type.sign_out; break;
- case (int)2: result = marble.valvobex.chatting.constant.auth_type.refresh; break;
- // A wire number other than 0, 1 or 2 throws, so peers must not send new members to an old reader.
- default: reader.ThrowEnumException(typeof(marble.valvobex.chatting.constant.auth_type), wireValue); break;
- }
-return result;
-}
-/// <summary>
-/// Fields are written in ascending number order from 1 to 21; nested messages are length-prefixed
-/// sub-items and each one is skipped entirely when its property is null.
-/// </summary>
-private static void Write(marble.valvobex.chatting.constant.chatting_server_config obj, ProtoWriter writer)
-{
-// Only the exact type is accepted; a subclass would be written without its extra members, so it is
-// rejected instead.
-if (obj.GetType() != typeof(marble.valvobex.chatting.constant.chatting_server_config)) TypeModel.ThrowUnexpectedSubtype(typeof(marble.valvobex.chatting.constant.chatting_server_config), obj.GetType());
-marble.valvobex.constant.VALVOBEXServerConfig valvobex_server_config;
-SubItemToken si;
+    /// <summary>
+    /// Returns the key a type was given in the static constructor. A type not in the table gets -1,
+    /// which matches no case in Serialize or Deserialize.
+    /// </summary>
+    protected override int GetKeyImpl(System.Type type)
+    {
+        int key;
+        if (knownTypes.TryGetValue(type, out key))
+        {
+            return key;
+        }
+        return -1;
+    }
+    
+	/// <summary>
+	/// Routes a value to the writer for its key. The cast must name the type that key was assigned
+	/// to, and an object of another type throws InvalidCastException. A key with no case writes
+	/// nothing and returns normally.
+	/// </summary>
+	protected override void Serialize(int key, object value, ProtoWriter dest) {
+		switch(key) {
+					case 0: Write((chatting.constant.auth_type)value, dest); return;
+					case 1: Write((chatting.constant.chatting_server_config)value, dest); return;
+					case 2: Write((chatting.constant.connection_info)value, dest); return;
+					case 3: Write((chatting.constant.influxdb_config)value, dest); return;
+					case 4: Write((chatting.constant.mconsole_config)value, dest); return;
+					case 5: Write((chatting.constant.mconsole_info)value, dest); return;
+					case 6: Write((chatting.constant.mobileauth_sign_in)value, dest); return;
+					case 7: Write((chatting.constant.monitor_data)value, dest); return;
+					case 8: Write((chatting.constant.qos_info)value, dest); return;
+					case 9: Write((chatting.constant.redis_sign_in)value, dest); return;
+					case 10: Write((chatting.constant.room_status)value, dest); return;
+					case 11: Write((chatting.constant.stand_alone_config_without_mconsole)value, dest); return;
+					case 12: Write((chatting.constant.system_status)value, dest); return;
+					case 13: Write((chatting.constant.zookeeper_config)value, dest); return;
+					case 14: Write((error.chatting_error_code)value, dest); return;
+					case 15: Write((chatting.protocol.channel_chatting_room_chatting_ntf)value, dest); return;
+					case 16: Write((chatting.protocol.channel_chatting_room_chatting_req)value, dest); return;
+					case 17: Write((chatting.protocol.channel_chatting_room_chatting_res)value, dest); return;
+					case 18: Write((chatting.protocol.channel_chatting_room_join_req)value, dest); return;
+					case 19: Write((chatting.protocol.channel_chatting_room_join_res)value, dest); return;
+					case 20: Write((chatting.protocol.channel_chatting_room_leave_req)value, dest); return;
+					case 21: Write((chatting.protocol.channel_chatting_room_leave_res)value, dest); return;
+					case 22: Write((chatting.protocol.channel_chatting_room_move_req)value, dest); return;
+					case 23: Write((chatting.protocol.channel_chatting_room_move_res)value, dest); return;
+					case 24: Write((chatting.protocol.chatting_message)value, dest); return;
+					case 25: Write((chatting.protocol.error_code)value, dest); return;
+					case 26: Write((chatting.protocol.guild_chatting_room_chatting_ntf)value, dest); return;
+					case 27: Write((chatting.protocol.guild_chatting_room_chatting_req)value, dest); return;
+					case 28: Write((chatting.protocol.guild_chatting_room_chatting_res)value, dest); return;
+					case 29: Write((chatting.protocol.guild_chatting_room_info)value, dest); return;
+					case 30: Write((chatting.protocol.guild_chatting_room_join_ntf)value, dest); return;
+					case 31: Write((chatting.protocol.guild_chatting_room_join_req)value, dest); return;
+					case 32: Write((chatting.protocol.guild_chatting_room_join_res)value, dest); return;
+					case 33: Write((chatting.protocol.guild_chatting_room_leave_ntf)value, dest); return;
+					case 34: Write((chatting.protocol.guild_chatting_room_leave_req)value, dest); return;
+					case 35: Write((chatting.protocol.guild_chatting_room_leave_res)value, dest); return;
+					case 36: Write((chatting.protocol.guild_withdraw_ntf)value, dest); return;
+					case 37: Write((chatting.protocol.guild_withdraw_req)value, dest); return;
+					case 38: Write((chatting.protocol.guild_withdraw_res)value, dest); return;
+					case 39: Write((chatting.protocol.message_type)value, dest); return;
+					case 40: Write((chatting.protocol.MsgId)value, dest); return;
+					case 41: Write((chatting.protocol.multi_chatting_room_accept_ntf)value, dest); return;
+					case 42: Write((chatting.protocol.multi_chatting_room_accept_req)value, dest); return;
+					case 43: Write((chatting.protocol.multi_chatting_room_accept_res)value, dest); return;
+					case 44: Write((chatting.protocol.multi_chatting_room_chatting_ntf)value, dest); return;
+					case 45: Write((chatting.protocol.multi_chatting_room_chatting_req)value, dest); return;
+					case 46: Write((chatting.protocol.multi_chatting_room_chatting_res)value, dest); return;
+					case 47: Write((chatting.protocol.multi_chatting_room_invite_ntf)value, dest); return;
+					case 48: Write((chatting.protocol.multi_chatting_room_invite_req)value, dest); return;
+					case 49: Write((chatting.protocol.multi_chatting_room_invite_res)value, dest); return;
+					case 50: Write((chatting.protocol.multi_chatting_room_kick_ntf)value, dest); return;
+					case 51: Write((chatting.protocol.multi_chatting_room_kick_req)value, dest); return;
+					case 52: Write((chatting.protocol.multi_chatting_room_kick_res)value, dest); return;
+					case 53: Write((chatting.protocol.multi_chatting_room_leave_ntf)value, dest); return;
+					case 54: Write((chatting.protocol.multi_chatting_room_leave_req)value, dest); return;
+					case 55: Write((chatting.protocol.multi_chatting_room_leave_res)value, dest); return;
+					case 56: Write((chatting.protocol.notification_ntf)value, dest); return;
+					case 57: Write((chatting.protocol.notification_req)value, dest); return;
+					case 58: Write((chatting.protocol.notification_res)value, dest); return;
+					case 59: Write((chatting.protocol.ping_req)value, dest); return;
+					case 60: Write((chatting.protocol.ping_res)value, dest); return;
+					case 61: Write((chatting.protocol.published_notify_message)value, dest); return;
+					case 62: Write((chatting.protocol.published_relay_message)value, dest); return;
+					case 63: Write((chatting.protocol.signin_req)value, dest); return;
+					case 64: Write((chatting.protocol.signin_res)value, dest); return;
+					case 65: Write((chatting.protocol.whisper_ntf)value, dest); return;
+					case 66: Write((chatting.protocol.whisper_req)value, dest); return;
+					case 67: Write((chatting.protocol.whisper_res)value, dest); return;
+					case 68: Write((chatting.protocol.zone_chatting_room_chatting_ntf)value, dest); return;
+					case 69: Write((chatting.protocol.zone_chatting_room_chatting_req)value, dest); return;
+					case 70: Write((chatting.protocol.zone_chatting_room_chatting_res)value, dest); return;
+					case 71: Write((chatting.protocol.zone_chatting_room_info)value, dest); return;
+					case 72: Write((chatting.protocol.zone_chatting_room_join_ntf)value, dest); return;
+					case 73: Write((chatting.protocol.zone_chatting_room_join_req)value, dest); return;
+					case 74: Write((chatting.protocol.zone_chatting_room_join_res)value, dest); return;
+					case 75: Write((chatting.protocol.zone_chatting_room_leave_ntf)value, dest); return;
+					case 76: Write((chatting.protocol.zone_chatting_room_leave_req)value, dest); return;
+					case 77: Write((chatting.protocol.zone_chatting_room_leave_res)value, dest); return;
+					case 78: Write((chatting.protocol.zone_chatting_room_list_req)value, dest); return;
+					case 79: Write((chatting.protocol.zone_chatting_room_list_res)value, dest); return;
+					case 80: Write((constant.VALVOBEXServerConfig)value, dest); return;
+					case 81: Write((constant.HttpAdmin)value, dest); return;
+					case 82: Write((constant.AWSInfo)value, dest); return;
+					case 83: Write((constant.AWSAutoScalingInfo)value, dest); return;
+					case 84: Write((constant.AWSMetricAlarmInfo)value, dest); return;
+		}
+	}
+	/// <summary>
+	/// Routes a read to the reader for its key. value is an existing object to merge into, or null
+	/// to start from nothing. A key with no case returns null rather than throwing.
+	/// </summary>
+	protected override object Deserialize(int key, object value, ProtoReader source) {
+		switch(key) {
+			// Keys 0, 14, 39 and 40 go through helpers instead of a direct cast, because casting a
+			// null object to a value type throws. The helper substitutes the type's default in
+			// that case. The other casts turn null into a null reference, which a reader such as
+			// the AWSMetricAlarmInfo one below replaces with a new instance.
+			case 0: return ReadAuthType(value, source);
+					case 1: return Read((chatting.constant.chatting_server_config)value, source);
+					case 2: return Read((chatting.constant.connection_info)value, source);
+					case 3: return Read((chatting.constant.influxdb_config)value, source);
+					case 4: return Read((chatting.constant.mconsole_config)value, source);
+					case 5: return Read((chatting.constant.mconsole_info)value, source);
+					case 6: return Read((chatting.constant.mobileauth_sign_in)value, source);
+					case 7: return Read((chatting.constant.monitor_data)value, source);
+					case 8: return Read((chatting.constant.qos_info)value, source);
+					case 9: return Read((chatting.constant.redis_sign_in)value, source);
+					case 10: return Read((chatting.constant.room_status)value, source);
+					case 11: return Read((chatting.constant.stand_alone_config_without_mconsole)value, source);
+					case 12: return Read((chatting.constant.system_status)value, source);
+					case 13: return Read((chatting.constant.zookeeper_config)value, source);
+					case 14: return ReadChattingErrorCode(value, source);
+					case 15: return Read((chatting.protocol.channel_chatting_room_chatting_ntf)value, source);
+					case 16: return Read((chatting.protocol.channel_chatting_room_chatting_req)value, source);
+					case 17: return Read((chatting.protocol.channel_chatting_room_chatting_res)value, source);
+					case 18: return Read((chatting.protocol.channel_chatting_room_join_req)value, source);
+					case 19: return Read((chatting.protocol.channel_chatting_room_join_res)value, source);
+					case 20: return Read((chatting.protocol.channel_chatting_room_leave_req)value, source);
+					case 21: return Read((chatting.protocol.channel_chatting_room_leave_res)value, source);
+					case 22: return Read((chatting.protocol.channel_chatting_room_move_req)value, source);
+					case 23: return Read((chatting.protocol.channel_chatting_room_move_res)value, source);
+					case 24: return Read((chatting.protocol.chatting_message)value, source);
+					case 25: return Read((chatting.protocol.error_code)value, source);
+					case 26: return Read((chatting.protocol.guild_chatting_room_chatting_ntf)value, source);
+					case 27: return Read((chatting.protocol.guild_chatting_room_chatting_req)value, source);
+					case 28: return Read((chatting.protocol.guild_chatting_room_chatting_res)value, source);
+					case 29: return Read((chatting.protocol.guild_chatting_room_info)value, source);
+					case 30: return Read((chatting.protocol.guild_chatting_room_join_ntf)value, source);
+					case 31: return Read((chatting.protocol.guild_chatting_room_join_req)value, source);
+					case 32: return Read((chatting.protocol.guild_chatting_room_join_res)value, source);
+					case 33: return Read((chatting.protocol.guild_chatting_room_leave_ntf)value, source);
+					case 34: return Read((chatting.protocol.guild_chatting_room_leave_req)value, source);
+					case 35: return Read((chatting.protocol.guild_chatting_room_leave_res)value, source);
+					case 36: return Read((chatting.protocol.guild_withdraw_ntf)value, source);
+					case 37: return Read((chatting.protocol.guild_withdraw_req)value, source);
+					case 38: return Read((chatting.protocol.guild_withdraw_res)value, source);
+					case 39: return ReadMessageType(value, source);
+					case 40: return ReadMsgId(value, source);
+					case 41: return Read((chatting.protocol.multi_chatting_room_accept_ntf)value, source);
+					case 42: return Read((chatting.protocol.multi_chatting_room_accept_req)value, source);
+					case 43: return Read((chatting.protocol.multi_chatting_room_accept_res)value, source);
+					case 44: return Read((chatting.protocol.multi_chatting_room_chatting_ntf)value, source);
+					case 45: return Read((chatting.protocol.multi_chatting_room_chatting_req)value, source);
+					case 46: return Read((chatting.protocol.multi_chatting_room_chatting_res)value, source);
+					case 47: return Read((chatting.protocol.multi_chatting_room_invite_ntf)value, source);
+					case 48: return Read((chatting.protocol.multi_chatting_room_invite_req)value, source);
+					case 49: return Read((chatting.protocol.multi_chatting_room_invite_res)value, source);
+					case 50: return Read((chatting.protocol.multi_chatting_room_kick_ntf)value, source);
+					case 51: return Read((chatting.protocol.multi_chatting_room_kick_req)value, source);
+					case 52: return Read((chatting.protocol.multi_chatting_room_kick_res)value, source);
+					case 53: return Read((chatting.protocol.multi_chatting_room_leave_ntf)value, source);
+					case 54: return Read((chatting.protocol.multi_chatting_room_leave_req)value, source);
+					case 55: return Read((chatting.protocol.multi_chatting_room_leave_res)value, source);
+					case 56: return Read((chatting.protocol.notification_ntf)value, source);
+					case 57: return Read((chatting.protocol.notification_req)value, source);
+					case 58: return Read((chatting.protocol.notification_res)value, source);
+					case 59: return Read((chatting.protocol.ping_req)value, source);
+					case 60: return Read((chatting.protocol.ping_res)value, source);
+					case 61: return Read((chatting.protocol.published_notify_message)value, source);
+					case 62: return Read((chatting.protocol.published_relay_message)value, source);
+					case 63: return Read((chatting.protocol.signin_req)value, source);
+					case 64: return Read((chatting.protocol.signin_res)value, source);
+					case 65: return Read((chatting.protocol.whisper_ntf)value, source);
+					case 66: return Read((chatting.protocol.whisper_req)value, source);
+					case 67: return Read((chatting.protocol.whisper_res)value, source);
+					case 68: return Read((chatting.protocol.zone_chatting_room_chatting_ntf)value, source);
+					case 69: return Read((chatting.protocol.zone_chatting_room_chatting_req)value, source);
+					case 70: return Read((chatting.protocol.zone_chatting_room_chatting_res)value, source);
+					case 71: return Read((chatting.protocol.zone_chatting_room_info)value, source);
+					case 72: return Read((chatting.protocol.zone_chatting_room_join_ntf)value, source);
+					case 73: return Read((chatting.protocol.zone_chatting_room_join_req)value, source);
+					case 74: return Read((chatting.protocol.zone_chatting_room_join_res)value, source);
+					case 75: return Read((chatting.protocol.zone_chatting_room_leave_ntf)value, source);
+					case 76: return Read((chatting.protocol.zone_chatting_room_leave_req)value, source);
+					case 77: return Read((chatting.protocol.zone_chatting_room_leave_res)value, source);
+					case 78: return Read((chatting.protocol.zone_chatting_room_list_req)value, source);
+					case 79: return Read((chatting.protocol.zone_chatting_room_list_res)value, source);
+					case 80: return Read((constant.VALVOBEXServerConfig)value, source);
+					case 81: return Read((constant.HttpAdmin)value, source);
+					case 82: return Read((constant.AWSInfo)value, source);
+					case 83: return Read((constant.AWSAutoScalingInfo)value, source);
+					case 84: return Read((constant.AWSMetricAlarmInfo)value, source);			default: return null;
+		}
+	}
 
-    valvobex_server_config = obj.valvobex_server_config;
-    if (valvobex_server_config != null){ 
-ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-// StartSubItem and EndSubItem must stay paired around the nested write, since the end call fills
-// in the length of the nested message.
-si = ProtoWriter.StartSubItem(valvobex_server_config, writer);
-Write(valvobex_server_config, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.connection_info redis_cluster;
+    /// <summary>
+    /// Null means there is no starting value, so reading begins from default(auth_type) instead of
+    /// failing on the cast. The result comes back boxed as object.
+    /// </summary>
+    internal static object ReadAuthType(object value, ProtoReader source)
+    {
+        return value == null ? Read(default(chatting.constant.auth_type), source) : Read((chatting.constant.auth_type)value, source);
+    }
 
-    redis_cluster = obj.redis_cluster;
-    if (redis_cluster != null){ 
-// The same connection type is reused for field 20, so both entries share one nested layout.
-ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
-si = ProtoWriter.StartSubItem(redis_cluster, writer);
-Write(redis_cluster, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.mconsole_config mconsole_config;
+    /// <summary>
+    /// Same null handling as ReadAuthType, for chatting_error_code.
+    /// </summary>
+    internal static object ReadChattingErrorCode(object value, ProtoReader source)
+    {
+        return value == null ? Read(default(error.chatting_error_code), source) : Read((error.chatting_error_code)value, source);
+    }
 
-    mconsole_config = obj.mconsole_config;
-    if (mconsole_config != null){ 
-ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
-si = ProtoWriter.StartSubItem(mconsole_config, writer);
-Write(mconsole_config, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.stand_alone_config_without_mconsole stand_alone_config_without_mconsole;
+    /// <summary>
+    /// Same null handling as ReadAuthType, for message_type.
+    /// </summary>
+    internal static object ReadMessageType(object value, ProtoReader source)
+    {
+        return value == null ? Read(default(chatting.protocol.message_type), source) : Read((chatting.protocol.message_type)value, source);
+    }
 
-    stand_alone_config_without_mconsole = obj.stand_alone_config_without_mconsole;
-    if (stand_alone_config_without_mconsole != null){ 
-ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-si = ProtoWriter.StartSubItem(stand_alone_config_without_mconsole, writer);
-Write(stand_alone_config_without_mconsole, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.redis_sign_in redis_sign_in;
+    /// <summary>
+    /// Same null handling as ReadAuthType, for MsgId.
+    /// </summary>
+    internal static object ReadMsgId(object value, ProtoReader source)
+    {
+        return value == null ? Read(default(chatting.protocol.MsgId), source) : Read((chatting.protocol.MsgId)value, source);
+    }
 
-    redis_sign_in = obj.redis_sign_in;
-    if (redis_sign_in != null){ 
-ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-si = ProtoWriter.StartSubItem(redis_sign_in, writer);
-Write(redis_sign_in, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.mobileauth_sign_in mobileauth_sign_in;
+	static ChattingProtocol_Unity_Serializer()
+	{
+		// Each type's number here must equal its case label in both Serialize and Deserialize, so
+		// the three lists line up one to one from 0 through 84. A new type needs the next free
+		// number in all three places, and the capacity 85 is the entry count. A type listed twice
+		// makes Add throw inside this static constructor, so the whole class fails to initialize.
+		knownTypes = new Dictionary<System.Type, int>(85)
+			{
+					{ typeof(chatting.constant.auth_type), 0 },
+					{ typeof(chatting.constant.chatting_server_config), 1 },
+					{ typeof(chatting.constant.connection_info), 2 },
+					{ typeof(chatting.constant.influxdb_config), 3 },
+					{ typeof(chatting.constant.mconsole_config), 4 },
+					{ typeof(chatting.constant.mconsole_info), 5 },
+					{ typeof(chatting.constant.mobileauth_sign_in), 6 },
+					{ typeof(chatting.constant.monitor_data), 7 },
+					{ typeof(chatting.constant.qos_info), 8 },
+					{ typeof(chatting.constant.redis_sign_in), 9 },
+					{ typeof(chatting.constant.room_status), 10 },
+					{ typeof(chatting.constant.stand_alone_config_without_mconsole), 11 },
+					{ typeof(chatting.constant.system_status), 12 },
+					{ typeof(chatting.constant.zookeeper_config), 13 },
+					{ typeof(error.chatting_error_code), 14 },
+					{ typeof(chatting.protocol.channel_chatting_room_chatting_ntf), 15 },
+					{ typeof(chatting.protocol.channel_chatting_room_chatting_req), 16 },
+					{ typeof(chatting.protocol.channel_chatting_room_chatting_res), 17 },
+					{ typeof(chatting.protocol.channel_chatting_room_join_req), 18 },
+					{ typeof(chatting.protocol.channel_chatting_room_join_res), 19 },
+					{ typeof(chatting.protocol.channel_chatting_room_leave_req), 20 },
+					{ typeof(chatting.protocol.channel_chatting_room_leave_res), 21 },
+					{ typeof(chatting.protocol.channel_chatting_room_move_req), 22 },
+					{ typeof(chatting.protocol.channel_chatting_room_move_res), 23 },
+					{ typeof(chatting.protocol.chatting_message), 24 },
+					{ typeof(chatting.protocol.error_code), 25 },
+					{ typeof(chatting.protocol.guild_chatting_room_chatting_ntf), 26 },
+					{ typeof(chatting.protocol.guild_chatting_room_chatting_req), 27 },
+					{ typeof(chatting.protocol.guild_chatting_room_chatting_res), 28 },
+					{ typeof(chatting.protocol.guild_chatting_room_info), 29 },
+					{ typeof(chatting.protocol.guild_chatting_room_join_ntf), 30 },
+					{ typeof(chatting.protocol.guild_chatting_room_join_req), 31 },
+					{ typeof(chatting.protocol.guild_chatting_room_join_res), 32 },
+					{ typeof(chatting.protocol.guild_chatting_room_leave_ntf), 33 },
+					{ typeof(chatting.protocol.guild_chatting_room_leave_req), 34 },
+					{ typeof(chatting.protocol.guild_chatting_room_leave_res), 35 },
+					{ typeof(chatting.protocol.guild_withdraw_ntf), 36 },
+					{ typeof(chatting.protocol.guild_withdraw_req), 37 },
+					{ typeof(chatting.protocol.guild_withdraw_res), 38 },
+					{ typeof(chatting.protocol.message_type), 39 },
+					{ typeof(chatting.protocol.MsgId), 40 },
+					{ typeof(chatting.protocol.multi_chatting_room_accept_ntf), 41 },
+					{ typeof(chatting.protocol.multi_chatting_room_accept_req), 42 },
+					{ typeof(chatting.protocol.multi_chatting_room_accept_res), 43 },
+					{ typeof(chatting.protocol.multi_chatting_room_chatting_ntf), 44 },
+					{ typeof(chatting.protocol.multi_chatting_room_chatting_req), 45 },
+					{ typeof(chatting.protocol.multi_chatting_room_chatting_res), 46 },
+					{ typeof(chatting.protocol.multi_chatting_room_invite_ntf), 47 },
+					{ typeof(chatting.protocol.multi_chatting_room_invite_req), 48 },
+					{ typeof(chatting.protocol.multi_chatting_room_invite_res), 49 },
+					{ typeof(chatting.protocol.multi_chatting_room_kick_ntf), 50 },
+					{ typeof(chatting.protocol.multi_chatting_room_kick_req), 51 },
+					{ typeof(chatting.protocol.multi_chatting_room_kick_res), 52 },
+					{ typeof(chatting.protocol.multi_chatting_room_leave_ntf), 53 },
+					{ typeof(chatting.protocol.multi_chatting_room_leave_req), 54 },
+					{ typeof(chatting.protocol.multi_chatting_room_leave_res), 55 },
+					{ typeof(chatting.protocol.notification_ntf), 56 },
+					{ typeof(chatting.protocol.notification_req), 57 },
+					{ typeof(chatting.protocol.notification_res), 58 },
+					{ typeof(chatting.protocol.ping_req), 59 },
+					{ typeof(chatting.protocol.ping_res), 60 },
+					{ typeof(chatting.protocol.published_notify_message), 61 },
+					{ typeof(chatting.protocol.published_relay_message), 62 },
+					{ typeof(chatting.protocol.signin_req), 63 },
+					{ typeof(chatting.protocol.signin_res), 64 },
+					{ typeof(chatting.protocol.whisper_ntf), 65 },
+					{ typeof(chatting.protocol.whisper_req), 66 },
+					{ typeof(chatting.protocol.whisper_res), 67 },
+					{ typeof(chatting.protocol.zone_chatting_room_chatting_ntf), 68 },
+					{ typeof(chatting.protocol.zone_chatting_room_chatting_req), 69 },
+					{ typeof(chatting.protocol.zone_chatting_room_chatting_res), 70 },
+					{ typeof(chatting.protocol.zone_chatting_room_info), 71 },
+					{ typeof(chatting.protocol.zone_chatting_room_join_ntf), 72 },
+					{ typeof(chatting.protocol.zone_chatting_room_join_req), 73 },
+					{ typeof(chatting.protocol.zone_chatting_room_join_res), 74 },
+					{ typeof(chatting.protocol.zone_chatting_room_leave_ntf), 75 },
+					{ typeof(chatting.protocol.zone_chatting_room_leave_req), 76 },
+					{ typeof(chatting.protocol.zone_chatting_room_leave_res), 77 },
+					{ typeof(chatting.protocol.zone_chatting_room_list_req), 78 },
+					{ typeof(chatting.protocol.zone_chatting_room_list_res), 79 },
+					{ typeof(constant.VALVOBEXServerConfig), 80 },
+					{ typeof(constant.HttpAdmin), 81 },
+					{ typeof(constant.AWSInfo), 82 },
+					{ typeof(constant.AWSAutoScalingInfo), 83 },
+					{ typeof(constant.AWSMetricAlarmInfo), 84 },
+			};
+	}
 
-    mobileauth_sign_in = obj.mobileauth_sign_in;
-    if (mobileauth_sign_in != null){ 
-ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-si = ProtoWriter.StartSubItem(mobileauth_sign_in, writer);
-Write(mobileauth_sign_in, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-bool __pbn__guild_authentication_option; 
-    __pbn__guild_authentication_option = obj.guild_authentication_option; 
-// Only true is written; false and "not set" look the same on the wire and read back as false.
-if (__pbn__guild_authentication_option){
-ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-ProtoWriter.WriteBoolean(__pbn__guild_authentication_option, writer);
-}
-marble.valvobex.chatting.constant.qos_info user_qos;
 
-    user_qos = obj.user_qos;
-    if (user_qos != null){ 
-ProtoWriter.WriteFieldHeader(8, WireType.String, writer);
-si = ProtoWriter.StartSubItem(user_qos, writer);
-Write(user_qos, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.qos_info channel_qos;
+    /// <summary>
+    /// Reads fields until ReadFieldHeader returns zero or less, which ends this message. When
+    /// instance is non-null, fields found here overwrite its members, and members whose fields are
+    /// absent keep their current values.
+    /// </summary>
+    private static constant.AWSMetricAlarmInfo Read(constant.AWSMetricAlarmInfo instance, ProtoBuf.ProtoReader source) {
+        int tag;
+        while((tag = source.ReadFieldHeader()) > 0) {
+            switch (tag) {
+                // Field numbers 1 to 5 are part of the wire format. Changing one makes data
+                // written earlier land in the wrong member or in extension data.
+                case 1:
+                    // The object is created on the first field of any kind rather than before the
+                    // loop, so an instance passed in by the caller is kept and only a missing one
+                    // is replaced. NoteObject registers the new object with the reader as soon as
+                    // it exists.
+                    if (instance == null)
+                    {
+                        instance = new constant.AWSMetricAlarmInfo();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // A null string leaves the current namespace unchanged instead of clearing it.
+                    string __prop__namespace = source.ReadString();
+                    if (__prop__namespace != null)
+                    {
+                        instance.@namespace = (string) __prop__namespace;
+                    }
+                    continue;
+                case 2:
+                    if (instance == null)
+                    {
+                        instance = new constant.AWSMetricAlarmInfo();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    string __prop__metricName = source.ReadString();
+                    if (__prop__metricName != null)
+                    {
+                        instance.metricName = (string) __prop__metricName;
+                    }
+                    continue;
+                case 3:
+                    if (instance == null)
+                    {
+                        instance = new constant.AWSMetricAlarmInfo();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // If field 3 appears more than once, the last value read wins. For example, 60
+                    // followed by 300 leaves period_sec at 300.
+                    int __prop__period_sec = source.ReadInt32();
+                    instance.period_sec = (int) __prop__period_sec;
+                    continue;
+                case 4:
+                    if (instance == null)
+                    {
+                        instance = new constant.AWSMetricAlarmInfo();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // Set directly with no null check, because ReadInt32 always returns a number.
+                    int __prop__limitCount = source.ReadInt32();
+                    instance.limitCount = (int) __prop__limitCount;
+                    continue;
+                case 5:
+                    if (instance == null)
+                    {
+                        instance = new constant.AWSMetricAlarmInfo();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    // As with namespace, a null result keeps the existing sns_topic_name.
+                    string __prop__sns_topic_name = source.ReadString();
+                    if (__prop__sns_topic_name != null)
+                    {
+                        instance.sns_topic_name = (string) __prop__sns_topic_name;
+                    }
+                    continue;
+                // Field numbers this reader does not know are stored on the instance as extension
+                // data rather than dropped.
+                default:
+                    if (instance == null)
+                    {
+                        instance = new constant.AWSMetricAlarmInfo();
+                        ProtoReader.NoteObject(instance, source);
+                    }
+                    source.AppendExtensionData(instance);
+                    continue;
+            }
+        }
+        // An empty message still yields a new instance with default members, so this method never
+        // returns null.
+        if(instance == null) {
+            instance = new constant.AWSMetricAlarmInfo();
+            ProtoReader.NoteObject(instance, source);
+        }
+        return instance;
+    }
 
-    channel_qos = obj.channel_qos;
-    if (channel_qos != null){ 
-ProtoWriter.WriteFieldHeader(9, WireType.String, writer);
-si = ProtoWriter.StartSubItem(channel_qos, writer);
-Write(channel_qos, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.qos_info guild_qos;
-
-    guild_qos = obj.guild_qos;
-    if (guild_qos != null){ 
-ProtoWriter.WriteFieldHeader(10, WireType.String, writer);
-si = ProtoWriter.StartSubItem(guild_qos, writer);
-Write(guild_qos, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.qos_info zone_qos;
-
-    zone_qos = obj.zone_qos;
-    if (zone_qos != null){ 
-ProtoWriter.WriteFieldHeader(11, WireType.String, writer);
-si = ProtoWriter.StartSubItem(zone_qos, writer);
-Write(zone_qos, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.qos_info multi_qos;
-
-    multi_qos = obj.multi_qos;
-    if (multi_qos != null){ 
-ProtoWriter.WriteFieldHeader(12, WireType.String, writer);
-si = ProtoWriter.StartSubItem(multi_qos, writer);
-Write(multi_qos, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-int __pbn__max_users_per_channel; 
-    __pbn__max_users_per_channel = obj.max_users_per_channel; 
-// The four per-room limits are written every time, even when zero, so every stored message carries
-// fields 13 to 16.
-ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__max_users_per_channel, writer);
-int __pbn__max_users_per_guild; 
-    __pbn__max_users_per_guild = obj.max_users_per_guild; 
-ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__max_users_per_guild, writer);
-int __pbn__max_users_per_zone; 
-    __pbn__max_users_per_zone = obj.max_users_per_zone; 
-ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__max_users_per_zone, writer);
-int __pbn__max_users_per_multi; 
-    __pbn__max_users_per_multi = obj.max_users_per_multi; 
-ProtoWriter.WriteFieldHeader(16, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__max_users_per_multi, writer);
-int __pbn__http_listen_port; 
-    __pbn__http_listen_port = obj.http_listen_port; 
-// A zero port is skipped, so zero is the value a reader sees when field 17 is missing.
-if (__pbn__http_listen_port != (int)0){
-ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__http_listen_port, writer);
-}
-int __pbn__http_session_timeout_sec; 
-    __pbn__http_session_timeout_sec = obj.http_session_timeout_sec; 
-// The timeout is left off the wire when it equals 120, so a reader must treat a missing field 18
-// as 120 seconds; changing this constant without the type's own default would shift decoded
-// values.
-if (__pbn__http_session_timeout_sec != (int)120){
-ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__http_session_timeout_sec, writer);
-}
-marble.valvobex.chatting.constant.influxdb_config influxdb_config;
-
-    influxdb_config = obj.influxdb_config;
-    if (influxdb_config != null){ 
-ProtoWriter.WriteFieldHeader(19, WireType.String, writer);
-si = ProtoWriter.StartSubItem(influxdb_config, writer);
-Write(influxdb_config, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.connection_info redis_stat;
-
-    redis_stat = obj.redis_stat;
-    if (redis_stat != null){ 
-ProtoWriter.WriteFieldHeader(20, WireType.String, writer);
-si = ProtoWriter.StartSubItem(redis_stat, writer);
-Write(redis_stat, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-marble.valvobex.chatting.constant.zookeeper_config zookeeper_config;
-
-    zookeeper_config = obj.zookeeper_config;
-    if (zookeeper_config != null){ 
-ProtoWriter.WriteFieldHeader(21, WireType.String, writer);
-si = ProtoWriter.StartSubItem(zookeeper_config, writer);
-Write(zookeeper_config, writer);
-ProtoWriter.EndSubItem(si, writer);
-}
-
-// Extension data kept from an earlier read is written back after the known fields, which preserves
-// fields this model does not know.
-ProtoWriter.AppendExtensionData(obj, writer);
-}
-/// <summary>
-/// Reads fields until the header reader returns zero, which marks the end of this message or
-/// sub-item; fields may arrive in any order and a later copy of a scalar overwrites an earlier one.
-/// </summary>
-private static marble.valvobex.chatting.constant.chatting_server_config Read(marble.valvobex.chatting.constant.chatting_server_config obj, ProtoReader reader)
-{int num;
-while ((num = reader.ReadFieldHeader()) > 0)
- switch (num)
- {
- case 1:{
-// The target object is created lazily on the first field and registered with the reader, so an
-// empty message still yields a fresh instance through the check after the loop.
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.constant.VALVOBEXServerConfig valvobex_server_config;
-
-    valvobex_server_config = obj.valvobex_server_config;
-        // The current sub-object is passed in, so a repeated field 1 merges into the object
-        // already built instead of replacing it; the same holds for every nested case below.
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); valvobex_server_config = Read(valvobex_server_config, reader); ProtoReader.EndSubItem(si, reader);
-    // The property is only assigned when the nested read returned an object, which keeps an
-    // existing value in place.
-    if (valvobex_server_config != null) obj.valvobex_server_config = valvobex_server_config;
-break;
- }
- case 2:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.connection_info redis_cluster;
-
-    redis_cluster = obj.redis_cluster;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); redis_cluster = Read(redis_cluster, reader); ProtoReader.EndSubItem(si, reader);
-    if (redis_cluster != null) obj.redis_cluster = redis_cluster;
-break;
- }
- case 3:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.mconsole_config mconsole_config;
-
-    mconsole_config = obj.mconsole_config;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); mconsole_config = Read(mconsole_config, reader); ProtoReader.EndSubItem(si, reader);
-    if (mconsole_config != null) obj.mconsole_config = mconsole_config;
-break;
- }
- case 4:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.stand_alone_config_without_mconsole stand_alone_config_without_mconsole;
-
-    stand_alone_config_without_mconsole = obj.stand_alone_config_without_mconsole;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); stand_alone_config_without_mconsole = Read(stand_alone_config_without_mconsole, reader); ProtoReader.EndSubItem(si, reader);
-    if (stand_alone_config_without_mconsole != null) obj.stand_alone_config_without_mconsole = stand_alone_config_without_mconsole;
-break;
- }
- case 5:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.redis_sign_in redis_sign_in;
-
-    redis_sign_in = obj.redis_sign_in;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); redis_sign_in = Read(redis_sign_in, reader); ProtoReader.EndSubItem(si, reader);
-    if (redis_sign_in != null) obj.redis_sign_in = redis_sign_in;
-break;
- }
- case 6:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.mobileauth_sign_in mobileauth_sign_in;
-
-    mobileauth_sign_in = obj.mobileauth_sign_in;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); mobileauth_sign_in = Read(mobileauth_sign_in, reader); ProtoReader.EndSubItem(si, reader);
-    if (mobileauth_sign_in != null) obj.mobileauth_sign_in = mobileauth_sign_in;
-break;
- }
- case 7:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-bool __pbn__guild_authentication_option; 
-
-__pbn__guild_authentication_option = reader.ReadBoolean();
-
-obj.guild_authentication_option = __pbn__guild_authentication_option;
-break;
-}
- case 8:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.qos_info user_qos;
-
-    user_qos = obj.user_qos;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); user_qos = Read(user_qos, reader); ProtoReader.EndSubItem(si, reader);
-    if (user_qos != null) obj.user_qos = user_qos;
-break;
- }
- case 9:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.qos_info channel_qos;
-
-    channel_qos = obj.channel_qos;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); channel_qos = Read(channel_qos, reader); ProtoReader.EndSubItem(si, reader);
-    if (channel_qos != null) obj.channel_qos = channel_qos;
-break;
- }
- case 10:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.qos_info guild_qos;
-
-    guild_qos = obj.guild_qos;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); guild_qos = Read(guild_qos, reader); ProtoReader.EndSubItem(si, reader);
-    if (guild_qos != null) obj.guild_qos = guild_qos;
-break;
- }
- case 11:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.qos_info zone_qos;
-
-    zone_qos = obj.zone_qos;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); zone_qos = Read(zone_qos, reader); ProtoReader.EndSubItem(si, reader);
-    if (zone_qos != null) obj.zone_qos = zone_qos;
-break;
- }
- case 12:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.qos_info multi_qos;
-
-    multi_qos = obj.multi_qos;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); multi_qos = Read(multi_qos, reader); ProtoReader.EndSubItem(si, reader);
-    if (multi_qos != null) obj.multi_qos = multi_qos;
-break;
- }
- case 13:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__max_users_per_channel; 
-
-__pbn__max_users_per_channel = reader.ReadInt32();
-
-obj.max_users_per_channel = __pbn__max_users_per_channel;
-break;
-}
- case 14:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__max_users_per_guild; 
-
-__pbn__max_users_per_guild = reader.ReadInt32();
-
-obj.max_users_per_guild = __pbn__max_users_per_guild;
-break;
-}
- case 15:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__max_users_per_zone; 
-
-__pbn__max_users_per_zone = reader.ReadInt32();
-
-obj.max_users_per_zone = __pbn__max_users_per_zone;
-break;
-}
- case 16:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__max_users_per_multi; 
-
-__pbn__max_users_per_multi = reader.ReadInt32();
-
-obj.max_users_per_multi = __pbn__max_users_per_multi;
-break;
-}
- case 17:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__http_listen_port; 
-
-__pbn__http_listen_port = reader.ReadInt32();
-
-obj.http_listen_port = __pbn__http_listen_port;
-break;
-}
- case 18:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__http_session_timeout_sec; 
-
-__pbn__http_session_timeout_sec = reader.ReadInt32();
-
-obj.http_session_timeout_sec = __pbn__http_session_timeout_sec;
-break;
-}
- case 19:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.influxdb_config influxdb_config;
-
-    influxdb_config = obj.influxdb_config;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); influxdb_config = Read(influxdb_config, reader); ProtoReader.EndSubItem(si, reader);
-    if (influxdb_config != null) obj.influxdb_config = influxdb_config;
-break;
- }
- case 20:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.connection_info redis_stat;
-
-    redis_stat = obj.redis_stat;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); redis_stat = Read(redis_stat, reader); ProtoReader.EndSubItem(si, reader);
-    if (redis_stat != null) obj.redis_stat = redis_stat;
-break;
- }
- case 21:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-marble.valvobex.chatting.constant.zookeeper_config zookeeper_config;
-
-    zookeeper_config = obj.zookeeper_config;
-        SubItemToken si; si = ProtoReader.StartSubItem(reader); zookeeper_config = Read(zookeeper_config, reader); ProtoReader.EndSubItem(si, reader);
-    if (zookeeper_config != null) obj.zookeeper_config = zookeeper_config;
-break;
- }
-// Unknown field numbers are kept as extension data rather than dropped, so fields added by newer
-// peers survive a read and write cycle.
-default:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-reader.AppendExtensionData(obj); break; }}
-// Reached when the input had no fields at all; callers always get a non-null result.
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.chatting_server_config(); ProtoReader.NoteObject(obj, reader); }
-return obj;}
-/// <summary>
-/// Nested connection settings; the port is always written, while the timeouts and ping interval are
-/// omitted at their default values.
-/// </summary>
-private static void Write(marble.valvobex.chatting.constant.connection_info obj, ProtoWriter writer)
-{
-// Only the exact type is accepted; any subclass is rejected instead of being written as its base.
-if (obj.GetType() != typeof(marble.valvobex.chatting.constant.connection_info)) TypeModel.ThrowUnexpectedSubtype(typeof(marble.valvobex.chatting.constant.connection_info), obj.GetType());
-string address;
-
-    address = obj.address;
-    if (address != null){ 
-ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-ProtoWriter.WriteString(address, writer);
-}
-int __pbn__port; 
-    __pbn__port = obj.port; 
-ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__port, writer);
-int __pbn__connect_timeout_msec; 
-    __pbn__connect_timeout_msec = obj.connect_timeout_msec; 
-// A connect timeout of 1000 ms is never written, so 1000 is what a reader must assume when field 3
-// is absent; keep this value in step with the type's default.
-if (__pbn__connect_timeout_msec != (int)1000){
-ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__connect_timeout_msec, writer);
-}
-int __pbn__reconnect_delay_msec; 
-    __pbn__reconnect_delay_msec = obj.reconnect_delay_msec; 
-// Same rule as field 3: a reconnect delay of 1000 ms is omitted and must come back as 1000 when
-// the field is missing.
-if (__pbn__reconnect_delay_msec != (int)1000){
-ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__reconnect_delay_msec, writer);
-}
-int __pbn__ping_interval_sec; 
-    __pbn__ping_interval_sec = obj.ping_interval_sec; 
-// A ping interval of zero is skipped, so an absent field 5 reads back as zero.
-if (__pbn__ping_interval_sec != (int)0){
-ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__ping_interval_sec, writer);
-}
-
-// Writes back unknown fields captured on read so they are not lost on re-save.
-ProtoWriter.AppendExtensionData(obj, writer);
-}
-/// <summary>
-/// Same read pattern as the outer config: lazy creation, last value wins for scalars, unknown
-/// fields kept.
-/// </summary>
-private static marble.valvobex.chatting.constant.connection_info Read(marble.valvobex.chatting.constant.connection_info obj, ProtoReader reader)
-{int num;
-while ((num = reader.ReadFieldHeader()) > 0)
- switch (num)
- {
- case 1:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.connection_info(); ProtoReader.NoteObject(obj, reader); }
-string address; 
-
-address = reader.ReadString();
-
-// A null string never replaces an address already set on the object.
-if (address != null) obj.address = address;
-break;
-}
- case 2:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.connection_info(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__port; 
-
-__pbn__port = reader.ReadInt32();
-
-obj.port = __pbn__port;
-break;
-}
- case 3:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.connection_info(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__connect_timeout_msec; 
-
-__pbn__connect_timeout_msec = reader.ReadInt32();
-
-obj.connect_timeout_msec = __pbn__connect_timeout_msec;
-break;
-}
- case 4:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.connection_info(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__reconnect_delay_msec; 
-
-__pbn__reconnect_delay_msec = reader.ReadInt32();
-
-obj.reconnect_delay_msec = __pbn__reconnect_delay_msec;
-break;
-}
- case 5:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.connection_info(); ProtoReader.NoteObject(obj, reader); }
-int __pbn__ping_interval_sec; 
-
-__pbn__ping_interval_sec = reader.ReadInt32();
-
-obj.ping_interval_sec = __pbn__ping_interval_sec;
-break;
-}
-default:{
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.connection_info(); ProtoReader.NoteObject(obj, reader); }
-// Unknown fields are stored on the object so a later write can emit them again.
-reader.AppendExtensionData(obj); break; }}
-if ((object)obj == null) { obj = new marble.valvobex.chatting.constant.connection_info(); ProtoReader.NoteObject(obj, reader); }
-return obj;}
-/// <summary>
-/// Metrics settings; both ports are always written, even when zero, while strings are skipped when
-/// null.
-/// </summary>
-private static void Write(marble.valvobex.chatting.constant.influxdb_config obj, ProtoWriter writer)
-{
-// Only the exact type is accepted; any subclass is rejected instead of being written as its base.
-if (obj.GetType() != typeof(marble.valvobex.chatting.constant.influxdb_config)) TypeModel.ThrowUnexpectedSubtype(typeof(marble.valvobex.chatting.constant.influxdb_config), obj.GetType());
-string address;
-
-    address = obj.address;
-    if (address != null){ 
-ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
-ProtoWriter.WriteString(address, writer);
-}
-int __pbn__port_http; 
-    __pbn__port_http = obj.port_http; 
-ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__port_http, writer);
-int __pbn__port_udp; 
-    __pbn__port_udp = obj.port_udp; 
-ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__port_udp, writer);
-string username;
-
-    username = obj.username;
-    if (username != null){ 
-ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
-ProtoWriter.WriteString(username, writer);
-}
-string password;
-
-    password = obj.password;
-    if (password != null){ 
-ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
-ProtoWriter.WriteString(password, writer);
-}
-string database;
-
-    database = obj.database;
-// Both null and the empty string are left out, so a round trip cannot tell an empty database name
-// from an unset one.
-if (database != null){ if (database != "") { 
-ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
-ProtoWriter.WriteString(database, writer);
-}}
-int __pbn__interval_sec; 
-    __pbn__interval_sec = obj.interval_sec; 
-// An interval of 60 seconds is omitted from the output, so readers must supply 60 when field 7 is
-// absent.
-if (__pbn__interval_sec != (int)60){
-ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
-ProtoWriter.WriteInt32(__pbn__interval_sec, writer);
-}
-
-// Writes back unknown fields captured on read so they are not lost on re-save.
-ProtoWriter.AppendExtensionData(obj, writer);
-}
 }
