@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Net.Sockets;
 using ProtoBuf;
 using ProtoBuf.Meta;
 #pragma warning disable 1591, 0612, 3021

@@ -1,7 +1,6 @@
 #pragma warning disable CS1591, CS0612
 
 using marble.valvobex.chatting.protocol;
-using global::marble.valvobex.chatting.protocol;
 using System;
 
 public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.TypeModel
