@@ -17,9 +17,9 @@ private static void Write(marble.valvobex.chatting.constant.auth_type value, Pro
 ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
  switch (value)
  {
- case marble.valvobex.chatting.constant.auth_type.sign_in: ProtoWriter.WriteInt32((int)0, writer); break;
- case marble.valvobex.chatting.constant.auth_type.sign_out: ProtoWriter.WriteInt32((int)1, writer); break;
- case marble.valvobex.chatting.constant.auth_type.refresh: ProtoWriter.WriteInt32((int)2, writer); break;
+ case marble.valvobex.chatting.constant.auth_type.sign_in: ProtoWriter.WriteInt32(0, writer); break;
+ case marble.valvobex.chatting.constant.auth_type.sign_out: ProtoWriter.WriteInt32(1, writer); break;
+ case marble.valvobex.chatting.constant.auth_type.refresh: ProtoWriter.WriteInt32(2, writer); break;
  // Any value outside the three known members throws instead of writing an unknown number.
  default: ProtoWriter.ThrowEnumException(writer, value); break;
  }
@@ -33,9 +33,9 @@ marble.valvobex.chatting.constant.auth_type result = default(marble.valvobex.cha
 int wireValue = reader.ReadInt32();
  switch (wireValue)
  {
- case (int)0: result = marble.valvobex.chatting.constant.auth_type.sign_in; break;
- case (int)1: result = marble.valvobex.chatting.constant.auth_type.sign_out; break;
- case (int)2: result = marble.valvobex.chatting.constant.auth_type.refresh; break;
+ case 0: result = marble.valvobex.chatting.constant.auth_type.sign_in; break;
+ case 1: result = marble.valvobex.chatting.constant.auth_type.sign_out; break;
+ case 2: result = marble.valvobex.chatting.constant.auth_type.refresh; break;
  // A wire number other than 0, 1 or 2 throws, so peers must not send new members to an old reader.
  default: reader.ThrowEnumException(typeof(marble.valvobex.chatting.constant.auth_type), wireValue); break;
  }
@@ -181,7 +181,7 @@ ProtoWriter.WriteInt32(__pbn__max_users_per_multi, writer);
 int __pbn__http_listen_port; 
     __pbn__http_listen_port = obj.http_listen_port; 
 // A zero port is skipped, so zero is the value a reader sees when field 17 is missing.
-if (__pbn__http_listen_port != (int)0){
+if (__pbn__http_listen_port != 0){
 ProtoWriter.WriteFieldHeader(17, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__pbn__http_listen_port, writer);
 }
@@ -190,7 +190,7 @@ int __pbn__http_session_timeout_sec;
 // The timeout is left off the wire when it equals 120, so a reader must treat a missing field 18
 // as 120 seconds; changing this constant without the type's own default would shift decoded
 // values.
-if (__pbn__http_session_timeout_sec != (int)120){
+if (__pbn__http_session_timeout_sec != 120){
 ProtoWriter.WriteFieldHeader(18, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__pbn__http_session_timeout_sec, writer);
 }
@@ -461,7 +461,7 @@ int __pbn__connect_timeout_msec;
     __pbn__connect_timeout_msec = obj.connect_timeout_msec; 
 // A connect timeout of 1000 ms is never written, so 1000 is what a reader must assume when field 3
 // is absent; keep this value in step with the type's default.
-if (__pbn__connect_timeout_msec != (int)1000){
+if (__pbn__connect_timeout_msec != 1000){
 ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__pbn__connect_timeout_msec, writer);
 }
@@ -469,14 +469,14 @@ int __pbn__reconnect_delay_msec;
     __pbn__reconnect_delay_msec = obj.reconnect_delay_msec; 
 // Same rule as field 3: a reconnect delay of 1000 ms is omitted and must come back as 1000 when
 // the field is missing.
-if (__pbn__reconnect_delay_msec != (int)1000){
+if (__pbn__reconnect_delay_msec != 1000){
 ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__pbn__reconnect_delay_msec, writer);
 }
 int __pbn__ping_interval_sec; 
     __pbn__ping_interval_sec = obj.ping_interval_sec; 
 // A ping interval of zero is skipped, so an absent field 5 reads back as zero.
-if (__pbn__ping_interval_sec != (int)0){
+if (__pbn__ping_interval_sec != 0){
 ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__pbn__ping_interval_sec, writer);
 }
@@ -595,7 +595,7 @@ int __pbn__interval_sec;
     __pbn__interval_sec = obj.interval_sec; 
 // An interval of 60 seconds is omitted from the output, so readers must supply 60 when field 7 is
 // absent.
-if (__pbn__interval_sec != (int)60){
+if (__pbn__interval_sec != 60){
 ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 ProtoWriter.WriteInt32(__pbn__interval_sec, writer);
 }

@@ -223,9 +223,9 @@
             // must be added to this switch and to the reader's switch with the same number.
             switch (val)
             {
-                case global::marble.valvobex.chatting.constant.auth_type.api_key: global::ProtoBuf.ProtoWriter.WriteInt32((int) 0, dest); break;
-                case global::marble.valvobex.chatting.constant.auth_type.login_id: global::ProtoBuf.ProtoWriter.WriteInt32((int) 1, dest); break;
-                case global::marble.valvobex.chatting.constant.auth_type.ticket: global::ProtoBuf.ProtoWriter.WriteInt32((int) 2, dest); break;
+                case global::marble.valvobex.chatting.constant.auth_type.api_key: global::ProtoBuf.ProtoWriter.WriteInt32(0, dest); break;
+                case global::marble.valvobex.chatting.constant.auth_type.login_id: global::ProtoBuf.ProtoWriter.WriteInt32(1, dest); break;
+                case global::marble.valvobex.chatting.constant.auth_type.ticket: global::ProtoBuf.ProtoWriter.WriteInt32(2, dest); break;
                 // Any auth_type outside the three mapped members throws. It is not written as its
                 // raw integer.
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, val); break;

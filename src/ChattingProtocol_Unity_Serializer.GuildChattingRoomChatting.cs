@@ -22,175 +22,175 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
 			switch(((marble.valvobex.chatting.protocol.MsgId)write))
 			{
 				case marble.valvobex.chatting.protocol.MsgId.SystemLoginReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), b);
+					ProtoBuf.ProtoWriter.WriteInt32(1, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.SystemLoginRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), b);
+					ProtoBuf.ProtoWriter.WriteInt32(2, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.SystemLogoutReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), b);
+					ProtoBuf.ProtoWriter.WriteInt32(3, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.SystemLogoutRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), b);
+					ProtoBuf.ProtoWriter.WriteInt32(4, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingBroadcastReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(100), b);
+					ProtoBuf.ProtoWriter.WriteInt32(100, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingBroadcastRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(101), b);
+					ProtoBuf.ProtoWriter.WriteInt32(101, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingBroadcastNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(102), b);
+					ProtoBuf.ProtoWriter.WriteInt32(102, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomCreateReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(200), b);
+					ProtoBuf.ProtoWriter.WriteInt32(200, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomCreateRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(201), b);
+					ProtoBuf.ProtoWriter.WriteInt32(201, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomDestroyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(202), b);
+					ProtoBuf.ProtoWriter.WriteInt32(202, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomDestroyRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(203), b);
+					ProtoBuf.ProtoWriter.WriteInt32(203, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomEnterReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(204), b);
+					ProtoBuf.ProtoWriter.WriteInt32(204, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomEnterRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(205), b);
+					ProtoBuf.ProtoWriter.WriteInt32(205, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomLeaveReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(206), b);
+					ProtoBuf.ProtoWriter.WriteInt32(206, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomLeaveRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(207), b);
+					ProtoBuf.ProtoWriter.WriteInt32(207, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomChattingReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(208), b);
+					ProtoBuf.ProtoWriter.WriteInt32(208, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomChattingRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(301), b);
+					ProtoBuf.ProtoWriter.WriteInt32(301, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomChattingNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(302), b);
+					ProtoBuf.ProtoWriter.WriteInt32(302, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomEnterReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(303), b);
+					ProtoBuf.ProtoWriter.WriteInt32(303, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomEnterRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(304), b);
+					ProtoBuf.ProtoWriter.WriteInt32(304, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomLeaveReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(305), b);
+					ProtoBuf.ProtoWriter.WriteInt32(305, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomLeaveRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(306), b);
+					ProtoBuf.ProtoWriter.WriteInt32(306, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomChattingReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(307), b);
+					ProtoBuf.ProtoWriter.WriteInt32(307, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomChattingRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(308), b);
+					ProtoBuf.ProtoWriter.WriteInt32(308, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomChattingNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(309), b);
+					ProtoBuf.ProtoWriter.WriteInt32(309, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomEnterReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(310), b);
+					ProtoBuf.ProtoWriter.WriteInt32(310, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomEnterRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(311), b);
+					ProtoBuf.ProtoWriter.WriteInt32(311, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomChattingReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(312), b);
+					ProtoBuf.ProtoWriter.WriteInt32(312, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomChattingRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(400), b);
+					ProtoBuf.ProtoWriter.WriteInt32(400, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomChattingNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(401), b);
+					ProtoBuf.ProtoWriter.WriteInt32(401, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_time_record_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(402), b);
+					ProtoBuf.ProtoWriter.WriteInt32(402, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_time_record_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(403), b);
+					ProtoBuf.ProtoWriter.WriteInt32(403, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_time_record_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(404), b);
+					ProtoBuf.ProtoWriter.WriteInt32(404, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_by_userid_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(405), b);
+					ProtoBuf.ProtoWriter.WriteInt32(405, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_by_userid_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(406), b);
+					ProtoBuf.ProtoWriter.WriteInt32(406, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_simple_info_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(407), b);
+					ProtoBuf.ProtoWriter.WriteInt32(407, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_friends_online_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(408), b);
+					ProtoBuf.ProtoWriter.WriteInt32(408, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_friends_online_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(409), b);
+					ProtoBuf.ProtoWriter.WriteInt32(409, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_friends_online_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(410), b);
+					ProtoBuf.ProtoWriter.WriteInt32(410, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_one_user_online_state_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(500), b);
+					ProtoBuf.ProtoWriter.WriteInt32(500, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_offline_record_del_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(501), b);
+					ProtoBuf.ProtoWriter.WriteInt32(501, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_offline_record_del_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(502), b);
+					ProtoBuf.ProtoWriter.WriteInt32(502, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_offline_record_del_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(503), b);
+					ProtoBuf.ProtoWriter.WriteInt32(503, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_remove_time_sort_record_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(504), b);
+					ProtoBuf.ProtoWriter.WriteInt32(504, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_remove_time_sort_record_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(505), b);
+					ProtoBuf.ProtoWriter.WriteInt32(505, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_remove_time_sort_record_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(506), b);
+					ProtoBuf.ProtoWriter.WriteInt32(506, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_blacklist_del_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(507), b);
+					ProtoBuf.ProtoWriter.WriteInt32(507, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_blacklist_del_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(508), b);
+					ProtoBuf.ProtoWriter.WriteInt32(508, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_blacklist_del_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(509), b);
+					ProtoBuf.ProtoWriter.WriteInt32(509, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_self_info_change_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(510), b);
+					ProtoBuf.ProtoWriter.WriteInt32(510, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_quick_msg_search_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(511), b);
+					ProtoBuf.ProtoWriter.WriteInt32(511, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_quick_msg_search_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(512), b);
+					ProtoBuf.ProtoWriter.WriteInt32(512, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_quick_msg_search_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(513), b);
+					ProtoBuf.ProtoWriter.WriteInt32(513, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_self_info_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(514), b);
+					ProtoBuf.ProtoWriter.WriteInt32(514, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingExampleReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(600), b);
+					ProtoBuf.ProtoWriter.WriteInt32(600, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingExampleRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(601), b);
+					ProtoBuf.ProtoWriter.WriteInt32(601, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingExampleNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(602), b);
+					ProtoBuf.ProtoWriter.WriteInt32(602, b);
 					break;
 				default:
 					// A msgid that is not a named member of MsgId, such as a value cast from an
@@ -506,175 +506,175 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
 			switch(((marble.valvobex.chatting.protocol.MsgId)write))
 			{
 				case marble.valvobex.chatting.protocol.MsgId.SystemLoginReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(1), b);
+					ProtoBuf.ProtoWriter.WriteInt32(1, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.SystemLoginRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(2), b);
+					ProtoBuf.ProtoWriter.WriteInt32(2, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.SystemLogoutReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(3), b);
+					ProtoBuf.ProtoWriter.WriteInt32(3, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.SystemLogoutRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(4), b);
+					ProtoBuf.ProtoWriter.WriteInt32(4, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingBroadcastReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(100), b);
+					ProtoBuf.ProtoWriter.WriteInt32(100, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingBroadcastRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(101), b);
+					ProtoBuf.ProtoWriter.WriteInt32(101, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingBroadcastNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(102), b);
+					ProtoBuf.ProtoWriter.WriteInt32(102, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomCreateReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(200), b);
+					ProtoBuf.ProtoWriter.WriteInt32(200, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomCreateRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(201), b);
+					ProtoBuf.ProtoWriter.WriteInt32(201, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomDestroyReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(202), b);
+					ProtoBuf.ProtoWriter.WriteInt32(202, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomDestroyRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(203), b);
+					ProtoBuf.ProtoWriter.WriteInt32(203, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomEnterReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(204), b);
+					ProtoBuf.ProtoWriter.WriteInt32(204, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomEnterRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(205), b);
+					ProtoBuf.ProtoWriter.WriteInt32(205, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomLeaveReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(206), b);
+					ProtoBuf.ProtoWriter.WriteInt32(206, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomLeaveRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(207), b);
+					ProtoBuf.ProtoWriter.WriteInt32(207, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomChattingReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(208), b);
+					ProtoBuf.ProtoWriter.WriteInt32(208, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomChattingRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(301), b);
+					ProtoBuf.ProtoWriter.WriteInt32(301, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingRoomChattingNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(302), b);
+					ProtoBuf.ProtoWriter.WriteInt32(302, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomEnterReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(303), b);
+					ProtoBuf.ProtoWriter.WriteInt32(303, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomEnterRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(304), b);
+					ProtoBuf.ProtoWriter.WriteInt32(304, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomLeaveReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(305), b);
+					ProtoBuf.ProtoWriter.WriteInt32(305, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomLeaveRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(306), b);
+					ProtoBuf.ProtoWriter.WriteInt32(306, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomChattingReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(307), b);
+					ProtoBuf.ProtoWriter.WriteInt32(307, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomChattingRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(308), b);
+					ProtoBuf.ProtoWriter.WriteInt32(308, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.GuildChattingRoomChattingNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(309), b);
+					ProtoBuf.ProtoWriter.WriteInt32(309, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomEnterReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(310), b);
+					ProtoBuf.ProtoWriter.WriteInt32(310, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomEnterRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(311), b);
+					ProtoBuf.ProtoWriter.WriteInt32(311, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomChattingReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(312), b);
+					ProtoBuf.ProtoWriter.WriteInt32(312, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomChattingRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(400), b);
+					ProtoBuf.ProtoWriter.WriteInt32(400, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.PrivateChattingRoomChattingNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(401), b);
+					ProtoBuf.ProtoWriter.WriteInt32(401, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_time_record_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(402), b);
+					ProtoBuf.ProtoWriter.WriteInt32(402, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_time_record_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(403), b);
+					ProtoBuf.ProtoWriter.WriteInt32(403, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_time_record_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(404), b);
+					ProtoBuf.ProtoWriter.WriteInt32(404, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_by_userid_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(405), b);
+					ProtoBuf.ProtoWriter.WriteInt32(405, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_by_userid_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(406), b);
+					ProtoBuf.ProtoWriter.WriteInt32(406, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_simple_info_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(407), b);
+					ProtoBuf.ProtoWriter.WriteInt32(407, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_friends_online_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(408), b);
+					ProtoBuf.ProtoWriter.WriteInt32(408, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_friends_online_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(409), b);
+					ProtoBuf.ProtoWriter.WriteInt32(409, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_search_friends_online_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(410), b);
+					ProtoBuf.ProtoWriter.WriteInt32(410, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_one_user_online_state_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(500), b);
+					ProtoBuf.ProtoWriter.WriteInt32(500, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_offline_record_del_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(501), b);
+					ProtoBuf.ProtoWriter.WriteInt32(501, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_offline_record_del_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(502), b);
+					ProtoBuf.ProtoWriter.WriteInt32(502, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_offline_record_del_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(503), b);
+					ProtoBuf.ProtoWriter.WriteInt32(503, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_remove_time_sort_record_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(504), b);
+					ProtoBuf.ProtoWriter.WriteInt32(504, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_remove_time_sort_record_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(505), b);
+					ProtoBuf.ProtoWriter.WriteInt32(505, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_remove_time_sort_record_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(506), b);
+					ProtoBuf.ProtoWriter.WriteInt32(506, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_blacklist_del_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(507), b);
+					ProtoBuf.ProtoWriter.WriteInt32(507, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_blacklist_del_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(508), b);
+					ProtoBuf.ProtoWriter.WriteInt32(508, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_blacklist_del_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(509), b);
+					ProtoBuf.ProtoWriter.WriteInt32(509, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_self_info_change_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(510), b);
+					ProtoBuf.ProtoWriter.WriteInt32(510, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_quick_msg_search_req:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(511), b);
+					ProtoBuf.ProtoWriter.WriteInt32(511, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_quick_msg_search_rsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(512), b);
+					ProtoBuf.ProtoWriter.WriteInt32(512, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_quick_msg_search_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(513), b);
+					ProtoBuf.ProtoWriter.WriteInt32(513, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.pchatting_user_self_info_ntf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(514), b);
+					ProtoBuf.ProtoWriter.WriteInt32(514, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingExampleReq:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(600), b);
+					ProtoBuf.ProtoWriter.WriteInt32(600, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingExampleRsp:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(601), b);
+					ProtoBuf.ProtoWriter.WriteInt32(601, b);
 					break;
 				case marble.valvobex.chatting.protocol.MsgId.ChattingExampleNtf:
-					ProtoBuf.ProtoWriter.WriteInt32((Int32)(602), b);
+					ProtoBuf.ProtoWriter.WriteInt32(602, b);
 					break;
 				default:
 					ProtoBuf.ProtoWriter.ThrowEnumException(b, write);

@@ -30,23 +30,23 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
             switch (msgid)
             {
                 case MsgId.marble_valvobex_chatting_protocol_login_req:
-                    ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_login_res:
-                    ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_logout_req:
-                    ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoWriter.WriteInt32(3, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_logout_res:
-                    ProtoWriter.WriteInt32((int)4, writer);
+                    ProtoWriter.WriteInt32(4, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_req:
-                    ProtoWriter.WriteInt32((int)100, writer);
+                    ProtoWriter.WriteInt32(100, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_res:
@@ -59,7 +59,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_room_req:
-                    ProtoWriter.WriteInt32((int)200, writer);
+                    ProtoWriter.WriteInt32(200, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_room_res:
@@ -131,7 +131,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_10:
-                    ProtoWriter.WriteInt32((int)310, writer);
+                    ProtoWriter.WriteInt32(310, writer);
                     break;
 
                 case MsgId.app_custom_11:
@@ -143,7 +143,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_20:
-                    ProtoWriter.WriteInt32((int)400, writer);
+                    ProtoWriter.WriteInt32(400, writer);
                     break;
 
                 case MsgId.app_custom_21:
@@ -185,7 +185,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                 case MsgId.app_custom_40:
                     // app_custom_40 takes 410, right after app_custom_29 at 0x199 (409), not in
                     // the 500 block with its neighbours.
-                    ProtoWriter.WriteInt32((int)410, writer);
+                    ProtoWriter.WriteInt32(410, writer);
                     break;
 
                 case MsgId.app_custom_30:
@@ -231,7 +231,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                 case MsgId.app_custom_41:
                     // This case is never reached, because app_custom_41 is filtered out above as
                     // the default.
-                    ProtoWriter.WriteInt32((int)510, writer);
+                    ProtoWriter.WriteInt32(510, writer);
                     break;
 
                 case MsgId.app_custom_42:
@@ -251,7 +251,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_50:
-                    ProtoWriter.WriteInt32((int)600, writer);
+                    ProtoWriter.WriteInt32(600, writer);
                     break;
 
                 case MsgId.app_custom_51:
@@ -673,23 +673,23 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
             switch (msgid)
             {
                 case MsgId.marble_valvobex_chatting_protocol_login_req:
-                    ProtoWriter.WriteInt32((int)1, writer);
+                    ProtoWriter.WriteInt32(1, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_login_res:
-                    ProtoWriter.WriteInt32((int)2, writer);
+                    ProtoWriter.WriteInt32(2, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_logout_req:
-                    ProtoWriter.WriteInt32((int)3, writer);
+                    ProtoWriter.WriteInt32(3, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_logout_res:
-                    ProtoWriter.WriteInt32((int)4, writer);
+                    ProtoWriter.WriteInt32(4, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_req:
-                    ProtoWriter.WriteInt32((int)100, writer);
+                    ProtoWriter.WriteInt32(100, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_res:
@@ -701,7 +701,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_room_req:
-                    ProtoWriter.WriteInt32((int)200, writer);
+                    ProtoWriter.WriteInt32(200, writer);
                     break;
 
                 case MsgId.marble_valvobex_chatting_protocol_multi_chatting_room_res:
@@ -773,7 +773,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_10:
-                    ProtoWriter.WriteInt32((int)310, writer);
+                    ProtoWriter.WriteInt32(310, writer);
                     break;
 
                 case MsgId.app_custom_11:
@@ -785,7 +785,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_20:
-                    ProtoWriter.WriteInt32((int)400, writer);
+                    ProtoWriter.WriteInt32(400, writer);
                     break;
 
                 case MsgId.app_custom_21:
@@ -825,7 +825,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_40:
-                    ProtoWriter.WriteInt32((int)410, writer);
+                    ProtoWriter.WriteInt32(410, writer);
                     break;
 
                 case MsgId.app_custom_30:
@@ -871,7 +871,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_41:
-                    ProtoWriter.WriteInt32((int)510, writer);
+                    ProtoWriter.WriteInt32(510, writer);
                     break;
 
                 case MsgId.app_custom_42:
@@ -891,7 +891,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
                     break;
 
                 case MsgId.app_custom_50:
-                    ProtoWriter.WriteInt32((int)600, writer);
+                    ProtoWriter.WriteInt32(600, writer);
                     break;
 
                 case MsgId.app_custom_51:

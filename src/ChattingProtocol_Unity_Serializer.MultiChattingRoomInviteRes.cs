@@ -29,175 +29,175 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
             switch(((marble.valvobex.chatting.protocol.MsgId)msgId))
             {
                 case ((marble.valvobex.chatting.protocol.MsgId)1):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)2):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)3):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)4):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 4, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)100):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 100, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)101):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 101, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)102):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 102, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)200):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 200, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)201):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 201, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)202):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 202, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)203):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 203, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)204):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 204, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)205):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 205, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)206):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 206, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)207):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 207, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)208):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 208, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)301):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 301, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)302):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 302, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)303):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 303, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)304):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 304, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(304, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)305):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 305, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(305, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)306):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 306, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(306, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)307):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 307, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(307, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)308):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 308, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(308, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)309):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 309, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(309, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)310):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 310, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(310, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)311):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 311, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(311, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)312):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 312, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(312, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)400):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 400, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)401):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 401, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)402):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 402, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)403):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 403, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)404):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 404, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)405):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 405, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(405, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)406):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 406, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(406, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)407):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 407, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(407, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)408):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 408, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(408, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)409):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 409, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(409, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)410):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 410, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(410, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)500):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 500, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(500, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)501):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 501, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(501, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)502):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 502, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(502, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)503):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 503, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(503, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)504):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 504, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(504, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)505):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 505, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(505, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)506):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 506, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(506, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)507):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 507, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(507, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)508):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 508, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(508, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)509):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 509, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(509, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)510):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 510, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(510, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)511):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 511, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(511, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)512):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 512, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(512, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)513):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 513, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(513, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)514):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 514, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(514, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)600):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 600, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(600, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)601):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 601, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(601, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)602):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 602, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(602, writer);
                     break;
                 default:
                     // Values not in the list are rejected here rather than written as raw
@@ -493,175 +493,175 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
             switch(((marble.valvobex.chatting.protocol.MsgId)msgId))
             {
                 case ((marble.valvobex.chatting.protocol.MsgId)1):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 1, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)2):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 2, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)3):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 3, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)4):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 4, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)100):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 100, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)101):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 101, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)102):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 102, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)200):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 200, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)201):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 201, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)202):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 202, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)203):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 203, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)204):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 204, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)205):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 205, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)206):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 206, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)207):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 207, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)208):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 208, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)301):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 301, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)302):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 302, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)303):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 303, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)304):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 304, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(304, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)305):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 305, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(305, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)306):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 306, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(306, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)307):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 307, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(307, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)308):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 308, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(308, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)309):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 309, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(309, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)310):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 310, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(310, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)311):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 311, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(311, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)312):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 312, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(312, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)400):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 400, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)401):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 401, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)402):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 402, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)403):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 403, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)404):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 404, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)405):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 405, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(405, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)406):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 406, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(406, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)407):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 407, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(407, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)408):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 408, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(408, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)409):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 409, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(409, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)410):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 410, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(410, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)500):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 500, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(500, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)501):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 501, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(501, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)502):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 502, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(502, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)503):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 503, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(503, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)504):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 504, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(504, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)505):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 505, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(505, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)506):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 506, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(506, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)507):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 507, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(507, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)508):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 508, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(508, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)509):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 509, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(509, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)510):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 510, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(510, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)511):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 511, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(511, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)512):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 512, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(512, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)513):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 513, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(513, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)514):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 514, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(514, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)600):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 600, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(600, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)601):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 601, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(601, writer);
                     break;
                 case ((marble.valvobex.chatting.protocol.MsgId)602):
-                    ProtoBuf.ProtoWriter.WriteInt32((Int32) 602, writer);
+                    ProtoBuf.ProtoWriter.WriteInt32(602, writer);
                     break;
                 default:
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, (object)msgId);

@@ -6,7 +6,7 @@ marble.valvobex.chatting.protocol.MsgId msgId = value.msgid;
 // The field is left out when msgid is 507, because 507 is treated as this message's default and
 // the reader is expected to restore it. Changing the default here without changing the reader's
 // default would make a 507 reply read back as a different code.
-if(((int)msgId) != ((int)(507))) {
+if(((int)msgId) != 507) {
 // The wire type is Variant, so the code is sent as a plain int32 varint. A negative value would
 // take ten bytes, but every listed code is positive.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);marble.valvobex.chatting.protocol.MsgId msgIdToWrite = msgId;
@@ -15,175 +15,175 @@ ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);marb
 // ThrowEnumException and aborts the write part way through, after the field header has already
 // gone out.
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(1)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(2)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(3)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(4)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(100)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(101)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(101)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(102)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(102)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(200)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(200)), writer);
+if(((int)msgIdToWrite) == 200)
+ProtoBuf.ProtoWriter.WriteInt32(200, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(201)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(201)), writer);
+if(((int)msgIdToWrite) == 201)
+ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(202)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(202)), writer);
+if(((int)msgIdToWrite) == 202)
+ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(203)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(203)), writer);
+if(((int)msgIdToWrite) == 203)
+ProtoBuf.ProtoWriter.WriteInt32(203, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(204)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(204)), writer);
+if(((int)msgIdToWrite) == 204)
+ProtoBuf.ProtoWriter.WriteInt32(204, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(205)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(205)), writer);
+if(((int)msgIdToWrite) == 205)
+ProtoBuf.ProtoWriter.WriteInt32(205, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(206)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(206)), writer);
+if(((int)msgIdToWrite) == 206)
+ProtoBuf.ProtoWriter.WriteInt32(206, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(207)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(207)), writer);
+if(((int)msgIdToWrite) == 207)
+ProtoBuf.ProtoWriter.WriteInt32(207, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(208)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(208)), writer);
+if(((int)msgIdToWrite) == 208)
+ProtoBuf.ProtoWriter.WriteInt32(208, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(301)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(301)), writer);
+if(((int)msgIdToWrite) == 301)
+ProtoBuf.ProtoWriter.WriteInt32(301, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(302)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(302)), writer);
+if(((int)msgIdToWrite) == 302)
+ProtoBuf.ProtoWriter.WriteInt32(302, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(303)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(303)), writer);
+if(((int)msgIdToWrite) == 303)
+ProtoBuf.ProtoWriter.WriteInt32(303, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(304)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(304)), writer);
+if(((int)msgIdToWrite) == 304)
+ProtoBuf.ProtoWriter.WriteInt32(304, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(305)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(305)), writer);
+if(((int)msgIdToWrite) == 305)
+ProtoBuf.ProtoWriter.WriteInt32(305, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(306)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(306)), writer);
+if(((int)msgIdToWrite) == 306)
+ProtoBuf.ProtoWriter.WriteInt32(306, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(307)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(307)), writer);
+if(((int)msgIdToWrite) == 307)
+ProtoBuf.ProtoWriter.WriteInt32(307, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(308)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(308)), writer);
+if(((int)msgIdToWrite) == 308)
+ProtoBuf.ProtoWriter.WriteInt32(308, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(309)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(309)), writer);
+if(((int)msgIdToWrite) == 309)
+ProtoBuf.ProtoWriter.WriteInt32(309, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(310)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(310)), writer);
+if(((int)msgIdToWrite) == 310)
+ProtoBuf.ProtoWriter.WriteInt32(310, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(311)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(311)), writer);
+if(((int)msgIdToWrite) == 311)
+ProtoBuf.ProtoWriter.WriteInt32(311, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(312)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(312)), writer);
+if(((int)msgIdToWrite) == 312)
+ProtoBuf.ProtoWriter.WriteInt32(312, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(400)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(400)), writer);
+if(((int)msgIdToWrite) == 400)
+ProtoBuf.ProtoWriter.WriteInt32(400, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(401)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(401)), writer);
+if(((int)msgIdToWrite) == 401)
+ProtoBuf.ProtoWriter.WriteInt32(401, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(402)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(402)), writer);
+if(((int)msgIdToWrite) == 402)
+ProtoBuf.ProtoWriter.WriteInt32(402, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(403)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(403)), writer);
+if(((int)msgIdToWrite) == 403)
+ProtoBuf.ProtoWriter.WriteInt32(403, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(404)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(404)), writer);
+if(((int)msgIdToWrite) == 404)
+ProtoBuf.ProtoWriter.WriteInt32(404, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(405)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(405)), writer);
+if(((int)msgIdToWrite) == 405)
+ProtoBuf.ProtoWriter.WriteInt32(405, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(406)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(406)), writer);
+if(((int)msgIdToWrite) == 406)
+ProtoBuf.ProtoWriter.WriteInt32(406, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(407)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(407)), writer);
+if(((int)msgIdToWrite) == 407)
+ProtoBuf.ProtoWriter.WriteInt32(407, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(408)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(408)), writer);
+if(((int)msgIdToWrite) == 408)
+ProtoBuf.ProtoWriter.WriteInt32(408, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(409)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(409)), writer);
+if(((int)msgIdToWrite) == 409)
+ProtoBuf.ProtoWriter.WriteInt32(409, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(410)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(410)), writer);
+if(((int)msgIdToWrite) == 410)
+ProtoBuf.ProtoWriter.WriteInt32(410, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(500)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(500)), writer);
+if(((int)msgIdToWrite) == 500)
+ProtoBuf.ProtoWriter.WriteInt32(500, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(501)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(501)), writer);
+if(((int)msgIdToWrite) == 501)
+ProtoBuf.ProtoWriter.WriteInt32(501, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(502)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(502)), writer);
+if(((int)msgIdToWrite) == 502)
+ProtoBuf.ProtoWriter.WriteInt32(502, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(503)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(503)), writer);
+if(((int)msgIdToWrite) == 503)
+ProtoBuf.ProtoWriter.WriteInt32(503, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(504)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(504)), writer);
+if(((int)msgIdToWrite) == 504)
+ProtoBuf.ProtoWriter.WriteInt32(504, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(505)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(505)), writer);
+if(((int)msgIdToWrite) == 505)
+ProtoBuf.ProtoWriter.WriteInt32(505, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(506)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(506)), writer);
+if(((int)msgIdToWrite) == 506)
+ProtoBuf.ProtoWriter.WriteInt32(506, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(507)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(507)), writer);
+if(((int)msgIdToWrite) == 507)
+ProtoBuf.ProtoWriter.WriteInt32(507, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(508)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(508)), writer);
+if(((int)msgIdToWrite) == 508)
+ProtoBuf.ProtoWriter.WriteInt32(508, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(509)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(509)), writer);
+if(((int)msgIdToWrite) == 509)
+ProtoBuf.ProtoWriter.WriteInt32(509, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(510)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(510)), writer);
+if(((int)msgIdToWrite) == 510)
+ProtoBuf.ProtoWriter.WriteInt32(510, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(511)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(511)), writer);
+if(((int)msgIdToWrite) == 511)
+ProtoBuf.ProtoWriter.WriteInt32(511, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(512)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(512)), writer);
+if(((int)msgIdToWrite) == 512)
+ProtoBuf.ProtoWriter.WriteInt32(512, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(513)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(513)), writer);
+if(((int)msgIdToWrite) == 513)
+ProtoBuf.ProtoWriter.WriteInt32(513, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(514)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(514)), writer);
+if(((int)msgIdToWrite) == 514)
+ProtoBuf.ProtoWriter.WriteInt32(514, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(600)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(600)), writer);
+if(((int)msgIdToWrite) == 600)
+ProtoBuf.ProtoWriter.WriteInt32(600, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(601)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(601)), writer);
+if(((int)msgIdToWrite) == 601)
+ProtoBuf.ProtoWriter.WriteInt32(601, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(602)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(602)), writer);
+if(((int)msgIdToWrite) == 602)
+ProtoBuf.ProtoWriter.WriteInt32(602, writer);
 else
 ProtoBuf.ProtoWriter.ThrowEnumException(writer, msgIdToWrite);} marble.valvobex.chatting.protocol.error_code errorCode = value.error_code;
 // The error detail is written only when it is non-null, as a length-delimited field 2.
@@ -201,175 +201,175 @@ ProtoBuf.ProtoReader.NoteObject((object)(value = new marble.valvobex.chatting.pr
 // Only the listed codes are accepted. Any other integer, including 0 or a negative value, reaches
 // the final else and throws, so a peer that sends a code this build does not know fails the whole
 // read instead of keeping the raw number.
-if(((int)rawMsgId) == ((int)(1)))
+if(((int)rawMsgId) == 1)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)1);
 else 
-if(((int)rawMsgId) == ((int)(2)))
+if(((int)rawMsgId) == 2)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)2);
 else 
-if(((int)rawMsgId) == ((int)(3)))
+if(((int)rawMsgId) == 3)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)3);
 else 
-if(((int)rawMsgId) == ((int)(4)))
+if(((int)rawMsgId) == 4)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)4);
 else 
-if(((int)rawMsgId) == ((int)(100)))
+if(((int)rawMsgId) == 100)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)100);
 else 
-if(((int)rawMsgId) == ((int)(101)))
+if(((int)rawMsgId) == 101)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)101);
 else 
-if(((int)rawMsgId) == ((int)(102)))
+if(((int)rawMsgId) == 102)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)102);
 else 
-if(((int)rawMsgId) == ((int)(200)))
+if(((int)rawMsgId) == 200)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)200);
 else 
-if(((int)rawMsgId) == ((int)(201)))
+if(((int)rawMsgId) == 201)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)201);
 else 
-if(((int)rawMsgId) == ((int)(202)))
+if(((int)rawMsgId) == 202)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)202);
 else 
-if(((int)rawMsgId) == ((int)(203)))
+if(((int)rawMsgId) == 203)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)203);
 else 
-if(((int)rawMsgId) == ((int)(204)))
+if(((int)rawMsgId) == 204)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)204);
 else 
-if(((int)rawMsgId) == ((int)(205)))
+if(((int)rawMsgId) == 205)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)205);
 else 
-if(((int)rawMsgId) == ((int)(206)))
+if(((int)rawMsgId) == 206)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)206);
 else 
-if(((int)rawMsgId) == ((int)(207)))
+if(((int)rawMsgId) == 207)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)207);
 else 
-if(((int)rawMsgId) == ((int)(208)))
+if(((int)rawMsgId) == 208)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)208);
 else 
-if(((int)rawMsgId) == ((int)(301)))
+if(((int)rawMsgId) == 301)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)301);
 else 
-if(((int)rawMsgId) == ((int)(302)))
+if(((int)rawMsgId) == 302)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)302);
 else 
-if(((int)rawMsgId) == ((int)(303)))
+if(((int)rawMsgId) == 303)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)303);
 else 
-if(((int)rawMsgId) == ((int)(304)))
+if(((int)rawMsgId) == 304)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)304);
 else 
-if(((int)rawMsgId) == ((int)(305)))
+if(((int)rawMsgId) == 305)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)305);
 else 
-if(((int)rawMsgId) == ((int)(306)))
+if(((int)rawMsgId) == 306)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)306);
 else 
-if(((int)rawMsgId) == ((int)(307)))
+if(((int)rawMsgId) == 307)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)307);
 else 
-if(((int)rawMsgId) == ((int)(308)))
+if(((int)rawMsgId) == 308)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)308);
 else 
-if(((int)rawMsgId) == ((int)(309)))
+if(((int)rawMsgId) == 309)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)309);
 else 
-if(((int)rawMsgId) == ((int)(310)))
+if(((int)rawMsgId) == 310)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)310);
 else 
-if(((int)rawMsgId) == ((int)(311)))
+if(((int)rawMsgId) == 311)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)311);
 else 
-if(((int)rawMsgId) == ((int)(312)))
+if(((int)rawMsgId) == 312)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)312);
 else 
-if(((int)rawMsgId) == ((int)(400)))
+if(((int)rawMsgId) == 400)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)400);
 else 
-if(((int)rawMsgId) == ((int)(401)))
+if(((int)rawMsgId) == 401)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)401);
 else 
-if(((int)rawMsgId) == ((int)(402)))
+if(((int)rawMsgId) == 402)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)402);
 else 
-if(((int)rawMsgId) == ((int)(403)))
+if(((int)rawMsgId) == 403)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)403);
 else 
-if(((int)rawMsgId) == ((int)(404)))
+if(((int)rawMsgId) == 404)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)404);
 else 
-if(((int)rawMsgId) == ((int)(405)))
+if(((int)rawMsgId) == 405)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)405);
 else 
-if(((int)rawMsgId) == ((int)(406)))
+if(((int)rawMsgId) == 406)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)406);
 else 
-if(((int)rawMsgId) == ((int)(407)))
+if(((int)rawMsgId) == 407)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)407);
 else 
-if(((int)rawMsgId) == ((int)(408)))
+if(((int)rawMsgId) == 408)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)408);
 else 
-if(((int)rawMsgId) == ((int)(409)))
+if(((int)rawMsgId) == 409)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)409);
 else 
-if(((int)rawMsgId) == ((int)(410)))
+if(((int)rawMsgId) == 410)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)410);
 else 
-if(((int)rawMsgId) == ((int)(500)))
+if(((int)rawMsgId) == 500)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)500);
 else 
-if(((int)rawMsgId) == ((int)(501)))
+if(((int)rawMsgId) == 501)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)501);
 else 
-if(((int)rawMsgId) == ((int)(502)))
+if(((int)rawMsgId) == 502)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)502);
 else 
-if(((int)rawMsgId) == ((int)(503)))
+if(((int)rawMsgId) == 503)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)503);
 else 
-if(((int)rawMsgId) == ((int)(504)))
+if(((int)rawMsgId) == 504)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)504);
 else 
-if(((int)rawMsgId) == ((int)(505)))
+if(((int)rawMsgId) == 505)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)505);
 else 
-if(((int)rawMsgId) == ((int)(506)))
+if(((int)rawMsgId) == 506)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)506);
 else 
-if(((int)rawMsgId) == ((int)(507)))
+if(((int)rawMsgId) == 507)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)507);
 else 
-if(((int)rawMsgId) == ((int)(508)))
+if(((int)rawMsgId) == 508)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)508);
 else 
-if(((int)rawMsgId) == ((int)(509)))
+if(((int)rawMsgId) == 509)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)509);
 else 
-if(((int)rawMsgId) == ((int)(510)))
+if(((int)rawMsgId) == 510)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)510);
 else 
-if(((int)rawMsgId) == ((int)(511)))
+if(((int)rawMsgId) == 511)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)511);
 else 
-if(((int)rawMsgId) == ((int)(512)))
+if(((int)rawMsgId) == 512)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)512);
 else 
-if(((int)rawMsgId) == ((int)(513)))
+if(((int)rawMsgId) == 513)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)513);
 else 
-if(((int)rawMsgId) == ((int)(514)))
+if(((int)rawMsgId) == 514)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)514);
 else 
-if(((int)rawMsgId) == ((int)(600)))
+if(((int)rawMsgId) == 600)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)600);
 else 
-if(((int)rawMsgId) == ((int)(601)))
+if(((int)rawMsgId) == 601)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)601);
 else 
-if(((int)rawMsgId) == ((int)(602)))
+if(((int)rawMsgId) == 602)
 msgId = ((marble.valvobex.chatting.protocol.MsgId)602);
 else
 reader.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), rawMsgId);value.msgid = msgId;
@@ -420,182 +420,182 @@ marble.valvobex.chatting.protocol.MsgId msgId = value.msgid;
 // The same default-skip rule as the leave reply applies, but this notice's default is 602. A
 // notice whose msgid is 602 writes no field 1 at all, so the encoded message may start directly
 // with field 2 or be empty.
-if(((int)msgId) != ((int)(602))) {
+if(((int)msgId) != 602) {
 // This is a Variant header for field 1. It is written only when msgid differs from 602.
 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);marble.valvobex.chatting.protocol.MsgId msgIdToWrite = msgId;
 // This repeats the explicit code list from the leave reply's writer. Both chains must be kept in
 // step with the MsgId enum and with the reader's chain, or a code will encode in one message type
 // but throw in another.
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(1)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(1)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(2)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(2)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(3)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(3)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(4)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(4)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(100)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(100)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(100, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(101)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(101)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(101, writer);
 else 
 if(((msgIdToWrite == ((marble.valvobex.chatting.protocol.MsgId)(102)))))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(102)), writer);
+ProtoBuf.ProtoWriter.WriteInt32(102, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(200)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(200)), writer);
+if(((int)msgIdToWrite) == 200)
+ProtoBuf.ProtoWriter.WriteInt32(200, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(201)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(201)), writer);
+if(((int)msgIdToWrite) == 201)
+ProtoBuf.ProtoWriter.WriteInt32(201, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(202)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(202)), writer);
+if(((int)msgIdToWrite) == 202)
+ProtoBuf.ProtoWriter.WriteInt32(202, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(203)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(203)), writer);
+if(((int)msgIdToWrite) == 203)
+ProtoBuf.ProtoWriter.WriteInt32(203, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(204)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(204)), writer);
+if(((int)msgIdToWrite) == 204)
+ProtoBuf.ProtoWriter.WriteInt32(204, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(205)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(205)), writer);
+if(((int)msgIdToWrite) == 205)
+ProtoBuf.ProtoWriter.WriteInt32(205, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(206)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(206)), writer);
+if(((int)msgIdToWrite) == 206)
+ProtoBuf.ProtoWriter.WriteInt32(206, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(207)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(207)), writer);
+if(((int)msgIdToWrite) == 207)
+ProtoBuf.ProtoWriter.WriteInt32(207, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(208)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(208)), writer);
+if(((int)msgIdToWrite) == 208)
+ProtoBuf.ProtoWriter.WriteInt32(208, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(301)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(301)), writer);
+if(((int)msgIdToWrite) == 301)
+ProtoBuf.ProtoWriter.WriteInt32(301, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(302)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(302)), writer);
+if(((int)msgIdToWrite) == 302)
+ProtoBuf.ProtoWriter.WriteInt32(302, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(303)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(303)), writer);
+if(((int)msgIdToWrite) == 303)
+ProtoBuf.ProtoWriter.WriteInt32(303, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(304)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(304)), writer);
+if(((int)msgIdToWrite) == 304)
+ProtoBuf.ProtoWriter.WriteInt32(304, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(305)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(305)), writer);
+if(((int)msgIdToWrite) == 305)
+ProtoBuf.ProtoWriter.WriteInt32(305, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(306)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(306)), writer);
+if(((int)msgIdToWrite) == 306)
+ProtoBuf.ProtoWriter.WriteInt32(306, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(307)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(307)), writer);
+if(((int)msgIdToWrite) == 307)
+ProtoBuf.ProtoWriter.WriteInt32(307, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(308)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(308)), writer);
+if(((int)msgIdToWrite) == 308)
+ProtoBuf.ProtoWriter.WriteInt32(308, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(309)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(309)), writer);
+if(((int)msgIdToWrite) == 309)
+ProtoBuf.ProtoWriter.WriteInt32(309, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(310)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(310)), writer);
+if(((int)msgIdToWrite) == 310)
+ProtoBuf.ProtoWriter.WriteInt32(310, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(311)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(311)), writer);
+if(((int)msgIdToWrite) == 311)
+ProtoBuf.ProtoWriter.WriteInt32(311, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(312)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(312)), writer);
+if(((int)msgIdToWrite) == 312)
+ProtoBuf.ProtoWriter.WriteInt32(312, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(400)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(400)), writer);
+if(((int)msgIdToWrite) == 400)
+ProtoBuf.ProtoWriter.WriteInt32(400, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(401)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(401)), writer);
+if(((int)msgIdToWrite) == 401)
+ProtoBuf.ProtoWriter.WriteInt32(401, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(402)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(402)), writer);
+if(((int)msgIdToWrite) == 402)
+ProtoBuf.ProtoWriter.WriteInt32(402, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(403)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(403)), writer);
+if(((int)msgIdToWrite) == 403)
+ProtoBuf.ProtoWriter.WriteInt32(403, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(404)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(404)), writer);
+if(((int)msgIdToWrite) == 404)
+ProtoBuf.ProtoWriter.WriteInt32(404, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(405)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(405)), writer);
+if(((int)msgIdToWrite) == 405)
+ProtoBuf.ProtoWriter.WriteInt32(405, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(406)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(406)), writer);
+if(((int)msgIdToWrite) == 406)
+ProtoBuf.ProtoWriter.WriteInt32(406, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(407)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(407)), writer);
+if(((int)msgIdToWrite) == 407)
+ProtoBuf.ProtoWriter.WriteInt32(407, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(408)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(408)), writer);
+if(((int)msgIdToWrite) == 408)
+ProtoBuf.ProtoWriter.WriteInt32(408, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(409)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(409)), writer);
+if(((int)msgIdToWrite) == 409)
+ProtoBuf.ProtoWriter.WriteInt32(409, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(410)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(410)), writer);
+if(((int)msgIdToWrite) == 410)
+ProtoBuf.ProtoWriter.WriteInt32(410, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(500)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(500)), writer);
+if(((int)msgIdToWrite) == 500)
+ProtoBuf.ProtoWriter.WriteInt32(500, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(501)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(501)), writer);
+if(((int)msgIdToWrite) == 501)
+ProtoBuf.ProtoWriter.WriteInt32(501, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(502)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(502)), writer);
+if(((int)msgIdToWrite) == 502)
+ProtoBuf.ProtoWriter.WriteInt32(502, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(503)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(503)), writer);
+if(((int)msgIdToWrite) == 503)
+ProtoBuf.ProtoWriter.WriteInt32(503, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(504)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(504)), writer);
+if(((int)msgIdToWrite) == 504)
+ProtoBuf.ProtoWriter.WriteInt32(504, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(505)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(505)), writer);
+if(((int)msgIdToWrite) == 505)
+ProtoBuf.ProtoWriter.WriteInt32(505, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(506)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(506)), writer);
+if(((int)msgIdToWrite) == 506)
+ProtoBuf.ProtoWriter.WriteInt32(506, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(507)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(507)), writer);
+if(((int)msgIdToWrite) == 507)
+ProtoBuf.ProtoWriter.WriteInt32(507, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(508)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(508)), writer);
+if(((int)msgIdToWrite) == 508)
+ProtoBuf.ProtoWriter.WriteInt32(508, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(509)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(509)), writer);
+if(((int)msgIdToWrite) == 509)
+ProtoBuf.ProtoWriter.WriteInt32(509, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(510)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(510)), writer);
+if(((int)msgIdToWrite) == 510)
+ProtoBuf.ProtoWriter.WriteInt32(510, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(511)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(511)), writer);
+if(((int)msgIdToWrite) == 511)
+ProtoBuf.ProtoWriter.WriteInt32(511, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(512)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(512)), writer);
+if(((int)msgIdToWrite) == 512)
+ProtoBuf.ProtoWriter.WriteInt32(512, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(513)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(513)), writer);
+if(((int)msgIdToWrite) == 513)
+ProtoBuf.ProtoWriter.WriteInt32(513, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(514)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(514)), writer);
+if(((int)msgIdToWrite) == 514)
+ProtoBuf.ProtoWriter.WriteInt32(514, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(600)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(600)), writer);
+if(((int)msgIdToWrite) == 600)
+ProtoBuf.ProtoWriter.WriteInt32(600, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(601)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(601)), writer);
+if(((int)msgIdToWrite) == 601)
+ProtoBuf.ProtoWriter.WriteInt32(601, writer);
 else 
-if(((int)msgIdToWrite) == ((int)(602)))
-ProtoBuf.ProtoWriter.WriteInt32(((int)(602)), writer);
+if(((int)msgIdToWrite) == 602)
+ProtoBuf.ProtoWriter.WriteInt32(602, writer);
 else
 ProtoBuf.ProtoWriter.ThrowEnumException(writer, msgIdToWrite);} marble.valvobex.chatting.protocol.chatting_message chattingMsg = value.chatting_msg;
 // The chat content is written as nested field 2 only when non-null. A null chatting_msg produces

@@ -28,180 +28,180 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
             // NONE still goes on the wire as 1, because field 1 is never skipped. No msgid value
             // leaves the field absent.
             case marble.valvobex.chatting.protocol.MsgId.NONE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.HEATBEAT_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.HEATBEAT_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VESION_TEST:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.P2P_MESSAGE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.P2P_MESSAGE_GROUP:
-                ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.P2P_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                 break;
             // For example, GAME_CHAT_MESSAGE_NTF becomes 204. As a varint that is the two bytes
             // 0xCC 0x01, so the whole field takes the three bytes 08 CC 01.
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(206, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(207, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(208, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)304, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(304, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)305, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(305, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)306, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(306, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)307, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(307, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)308, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(308, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)309, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(309, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)310, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(310, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ENTER_MEMBER_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)311, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(311, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ENTER_MEMBER_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)312, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(312, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)400, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)401, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)402, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)403, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)404, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)405, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)406, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(406, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)407, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(407, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)408, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(408, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)409, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(409, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ENTER_MEMBER_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)410, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(410, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)500, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(500, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)501, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(501, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)502, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(502, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)503, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(503, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)504, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(504, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)505, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(505, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)506, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(506, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)507, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(507, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)508, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(508, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)509, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(509, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ENTER_MEMBER_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)510, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(510, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ENTER_MEMBER_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)511, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(511, dest);
                 break;
             // The VLIVE_CHAT login and message members continue the 500 block at 512-514. The
             // remaining VLIVE_CHAT members jump to 600. A new member must not reuse any number
             // already listed.
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)512, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(512, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)513, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(513, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)514, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(514, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)600, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(600, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)601, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(601, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)602, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(602, dest);
                 break;
             // Any msgid without a case, including a value cast from an unlisted integer, throws
             // instead of writing a guessed number.
@@ -269,175 +269,175 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
         switch(tmp)
         {
             case marble.valvobex.chatting.protocol.MsgId.NONE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.HEATBEAT_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.HEATBEAT_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VESION_TEST:
-                ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.P2P_MESSAGE:
-                ProtoBuf.ProtoWriter.WriteInt32((int)100, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(100, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.P2P_MESSAGE_GROUP:
-                ProtoBuf.ProtoWriter.WriteInt32((int)101, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(101, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.P2P_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)102, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(102, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)200, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(200, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)201, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(201, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)202, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(202, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)203, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(203, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)204, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(204, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)205, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(205, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)206, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(206, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)207, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(207, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.GAME_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)208, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(208, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)301, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(301, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)302, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(302, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)303, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(303, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)304, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(304, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)305, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(305, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)306, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(306, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)307, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(307, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)308, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(308, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)309, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(309, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)310, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(310, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ENTER_MEMBER_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)311, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(311, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.CLUB_CHAT_ENTER_MEMBER_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)312, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(312, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)400, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(400, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)401, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(401, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)402, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(402, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)403, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(403, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)404, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(404, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)405, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(405, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)406, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(406, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)407, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(407, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)408, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(408, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)409, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(409, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.DM_CHAT_ENTER_MEMBER_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)410, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(410, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)500, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(500, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)501, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(501, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_MESSAGE_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)502, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(502, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_MESSAGE_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)503, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(503, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)504, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(504, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)505, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(505, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)506, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(506, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)507, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(507, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ALARM_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)508, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(508, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)509, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(509, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ENTER_MEMBER_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)510, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(510, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.ALL_CHAT_ENTER_MEMBER_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)511, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(511, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_LOGIN_REQ:
-                ProtoBuf.ProtoWriter.WriteInt32((int)512, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(512, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_LOGIN_ACK:
-                ProtoBuf.ProtoWriter.WriteInt32((int)513, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(513, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_MESSAGE_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)514, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(514, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_ROOM_IN_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)600, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(600, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_ROOM_OUT_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)601, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(601, dest);
                 break;
             case marble.valvobex.chatting.protocol.MsgId.VLIVE_CHAT_ENTER_NTF:
-                ProtoBuf.ProtoWriter.WriteInt32((int)602, dest);
+                ProtoBuf.ProtoWriter.WriteInt32(602, dest);
                 break;
             // An unmapped msgid throws instead of writing a number.
             default:

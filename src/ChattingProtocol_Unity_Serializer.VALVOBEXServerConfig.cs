@@ -284,16 +284,16 @@ case 602:
                     // Fields 4 to 7 are skipped when equal to their defaults (10, 60, 70, 10). A
                     // reader must therefore start from those same defaults, or a skipped field
                     // reads back as 0. For example, idle_timeout_sec = 60 writes nothing.
-                    if (instance.idle_timer_interval_sec != (int)10)
+                    if (instance.idle_timer_interval_sec != 10)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(4,ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(instance.idle_timer_interval_sec, dest); }
                 
-                    if (instance.idle_timeout_sec != (int)60)
+                    if (instance.idle_timeout_sec != 60)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(5,ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(instance.idle_timeout_sec, dest); }
                 
-                    if (instance.ghost_timeout_sec != (int)70)
+                    if (instance.ghost_timeout_sec != 70)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(6,ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(instance.ghost_timeout_sec, dest); }
                 
-                    if (instance.max_send_queue_size != (int)10)
+                    if (instance.max_send_queue_size != 10)
                     { ProtoBuf.ProtoWriter.WriteFieldHeader(7,ProtoBuf.WireType.Variant, dest); ProtoBuf.ProtoWriter.WriteInt32(instance.max_send_queue_size, dest); }
                 
                     if (instance.httpAdmin != null) 

@@ -33,175 +33,175 @@ using marble.valvobex.chatting.protocol;
                 switch (tmp0)
                 {
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_FIN:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)200, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)201, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)202, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)203, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)204, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)205, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)206, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)207, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)208, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)301, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)302, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)303, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)304, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(304, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)305, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(305, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)306, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(306, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)307, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(307, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)308, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(308, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_309:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)309, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(309, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_310:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)310, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(310, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_311:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)311, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(311, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_312:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)312, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(312, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)400, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)401, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)402, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)403, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)404, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)405, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(405, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)406, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(406, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_407:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)407, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(407, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_408:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)408, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(408, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_409:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)409, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(409, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_410:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)410, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(410, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_500:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)500, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(500, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_501:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)501, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(501, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_502:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)502, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(502, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_503:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)503, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(503, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_504:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)504, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(504, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_505:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)505, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(505, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_506:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)506, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(506, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_507:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)507, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(507, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_508:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)508, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(508, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_509:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)509, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(509, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_510:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)510, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(510, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_511:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)511, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(511, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_512:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)512, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(512, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_513:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)513, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(513, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_514:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)514, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(514, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_600:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)600, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(600, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_601:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)601, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(601, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_602:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)602, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(602, writer);
                         break;
                     // A MsgId value without a case here, such as a new enum member or an integer
                     // cast to MsgId, is rejected with an exception rather than written as its raw
@@ -248,63 +248,63 @@ using marble.valvobex.chatting.protocol;
                         var tmp4 = reader.ReadInt32();
                         switch (tmp4)
                         {
-                            case (int)1: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_REQ;break;
-                            case (int)2: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_RES;break;
-                            case (int)3: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_FIN;break;
-                            case (int)4: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_NTF;break;
-                            case (int)100: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_REQ;break;
-                            case (int)101: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_RES;break;
-                            case (int)102: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_REQ;break;
-                            case (int)200: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_RES;break;
-                            case (int)201: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_REQ;break;
-                            case (int)202: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_RES;break;
-                            case (int)203: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_NTF;break;
-                            case (int)204: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_REQ;break;
-                            case (int)205: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_RES;break;
-                            case (int)206: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_NTF;break;
-                            case (int)207: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_REQ;break;
-                            case (int)208: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_RES;break;
-                            case (int)301: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_NTF;break;
-                            case (int)302: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_REQ;break;
-                            case (int)303: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_RES;break;
-                            case (int)304: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_NTF;break;
-                            case (int)305: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_REQ;break;
-                            case (int)306: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_RES;break;
-                            case (int)307: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_REQ;break;
-                            case (int)308: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_RES;break;
-                            case (int)309: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_309;break;
-                            case (int)310: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_310;break;
-                            case (int)311: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_311;break;
-                            case (int)312: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_312;break;
-                            case (int)400: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_REQ;break;
-                            case (int)401: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_RES;break;
-                            case (int)402: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_NTF;break;
-                            case (int)403: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_REQ;break;
-                            case (int)404: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_RES;break;
-                            case (int)405: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_REQ;break;
-                            case (int)406: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_RES;break;
-                            case (int)407: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_407;break;
-                            case (int)408: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_408;break;
-                            case (int)409: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_409;break;
-                            case (int)410: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_410;break;
-                            case (int)500: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_500;break;
-                            case (int)501: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_501;break;
-                            case (int)502: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_502;break;
-                            case (int)503: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_503;break;
-                            case (int)504: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_504;break;
-                            case (int)505: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_505;break;
-                            case (int)506: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_506;break;
-                            case (int)507: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_507;break;
-                            case (int)508: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_508;break;
-                            case (int)509: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_509;break;
-                            case (int)510: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_510;break;
-                            case (int)511: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_511;break;
-                            case (int)512: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_512;break;
-                            case (int)513: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_513;break;
-                            case (int)514: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_514;break;
-                            case (int)600: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_600;break;
-                            case (int)601: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_601;break;
-                            case (int)602: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_602;break;
+                            case 1: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_REQ;break;
+                            case 2: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_RES;break;
+                            case 3: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_FIN;break;
+                            case 4: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_NTF;break;
+                            case 100: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_REQ;break;
+                            case 101: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_RES;break;
+                            case 102: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_REQ;break;
+                            case 200: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_RES;break;
+                            case 201: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_REQ;break;
+                            case 202: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_RES;break;
+                            case 203: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_NTF;break;
+                            case 204: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_REQ;break;
+                            case 205: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_RES;break;
+                            case 206: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_NTF;break;
+                            case 207: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_REQ;break;
+                            case 208: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_RES;break;
+                            case 301: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_NTF;break;
+                            case 302: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_REQ;break;
+                            case 303: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_RES;break;
+                            case 304: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_NTF;break;
+                            case 305: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_REQ;break;
+                            case 306: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_RES;break;
+                            case 307: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_REQ;break;
+                            case 308: value1 = marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_RES;break;
+                            case 309: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_309;break;
+                            case 310: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_310;break;
+                            case 311: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_311;break;
+                            case 312: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_312;break;
+                            case 400: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_REQ;break;
+                            case 401: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_RES;break;
+                            case 402: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_NTF;break;
+                            case 403: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_REQ;break;
+                            case 404: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_RES;break;
+                            case 405: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_REQ;break;
+                            case 406: value1 = marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_RES;break;
+                            case 407: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_407;break;
+                            case 408: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_408;break;
+                            case 409: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_409;break;
+                            case 410: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_410;break;
+                            case 500: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_500;break;
+                            case 501: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_501;break;
+                            case 502: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_502;break;
+                            case 503: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_503;break;
+                            case 504: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_504;break;
+                            case 505: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_505;break;
+                            case 506: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_506;break;
+                            case 507: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_507;break;
+                            case 508: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_508;break;
+                            case 509: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_509;break;
+                            case 510: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_510;break;
+                            case 511: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_511;break;
+                            case 512: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_512;break;
+                            case 513: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_513;break;
+                            case 514: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_514;break;
+                            case 600: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_600;break;
+                            case 601: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_601;break;
+                            case 602: value1 = marble.valvobex.chatting.protocol.MsgId.MSGID_602;break;
                             // A number outside the table, for example 0 or 103, throws instead of
                             // producing an undefined MsgId. value1 is assigned to msgid only after
                             // a successful match.
@@ -365,175 +365,175 @@ using marble.valvobex.chatting.protocol;
                 switch (tmp0)
                 {
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_FIN:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_SESSION_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)100, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(100, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CREATE_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)101, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(101, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)102, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(102, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_FIN_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)200, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(200, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)201, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(201, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)202, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(202, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_JOIN_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)203, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(203, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)204, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(204, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)205, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(205, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_LEAVE_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)206, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(206, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)207, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(207, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)208, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(208, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_RENAME_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)301, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(301, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)302, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(302, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)303, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(303, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)304, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(304, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)305, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(305, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_ON_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)306, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(306, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)307, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(307, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.ZONE_CHATTING_ROOM_CHATTING_OFF_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)308, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(308, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_309:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)309, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(309, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_310:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)310, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(310, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_311:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)311, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(311, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_312:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)312, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(312, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)400, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(400, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)401, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(401, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_NTF:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)402, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(402, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)403, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(403, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_ON_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)404, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(404, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_REQ:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)405, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(405, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.WHISPER_OFF_RES:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)406, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(406, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_407:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)407, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(407, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_408:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)408, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(408, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_409:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)409, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(409, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_410:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)410, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(410, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_500:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)500, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(500, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_501:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)501, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(501, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_502:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)502, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(502, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_503:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)503, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(503, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_504:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)504, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(504, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_505:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)505, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(505, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_506:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)506, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(506, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_507:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)507, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(507, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_508:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)508, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(508, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_509:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)509, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(509, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_510:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)510, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(510, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_511:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)511, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(511, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_512:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)512, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(512, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_513:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)513, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(513, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_514:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)514, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(514, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_600:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)600, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(600, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_601:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)601, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(601, writer);
                         break;
                     case marble.valvobex.chatting.protocol.MsgId.MSGID_602:
-                        global::ProtoBuf.ProtoWriter.WriteInt32((int)602, writer);
+                        global::ProtoBuf.ProtoWriter.WriteInt32(602, writer);
                         break;
                     // Unmapped MsgId values throw after the field 1 header has already been
                     // emitted.
