@@ -27,10 +27,10 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                         newObj = new marble.valvobex.chatting.protocol.channel_chatting_room_chatting_ntf();
                         ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                     }
-                    int rtvTmp61 = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // Ids outside the listed set throw instead of being stored as an undeclared
                     // enum value. A stream carrying a newer id fails here.
-                    switch(rtvTmp61)
+                    switch(wireValue)
                     {
                         case 1: case 2: case 3: case 4:
                         case 100: case 101: case 102:
@@ -39,8 +39,8 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                         case 400: case 401: case 402: case 403: case 404: case 405: case 406: case 407: case 408: case 409: case 410:
                         case 500: case 501: case 502: case 503: case 504: case 505: case 506: case 507: case 508: case 509: case 510: case 511: case 512: case 513: case 514:
                         case 600: case 601: case 602:
-                            msgid_ = (marble.valvobex.chatting.protocol.MsgId)rtvTmp61; break;
-                        default: reader.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), rtvTmp61); break;
+                            msgid_ = (marble.valvobex.chatting.protocol.MsgId)wireValue; break;
+                        default: reader.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), wireValue); break;
                     }
                     newObj.msgid = msgid_;
                     break;
@@ -50,12 +50,12 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                         newObj = new marble.valvobex.chatting.protocol.channel_chatting_room_chatting_ntf();
                         ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                     }
-                    string rtvTmp67 = reader.ReadString();
+                    string fromUserId = reader.ReadString();
                     // A null string is ignored, so an existing from_user_id is kept rather than
                     // cleared.
-                    if(rtvTmp67 != null)
+                    if(fromUserId != null)
                     {
-                        newObj.from_user_id = rtvTmp67;
+                        newObj.from_user_id = fromUserId;
                     }
                     break;
                 case 3:
@@ -66,17 +66,16 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                     }
                     // The current chatting_msg is passed in so the nested Read merges into it. A
                     // null value makes that Read allocate a fresh object.
-                    var rtvTmp70 = newObj.chatting_msg;
-                    var rtvTmp76 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var rtvTmp69 = Read(rtvTmp70, reader);
+                    var currentMsg = newObj.chatting_msg;
+                    var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var chattingMsg = Read(currentMsg, reader);
                     // EndSubItem checks that the nested read consumed exactly the sub-item's
                     // length. Calling it with the wrong token or skipping it corrupts the position
                     // for all later fields.
-                    ProtoBuf.ProtoReader.EndSubItem(rtvTmp76, reader);
-                    var rtvTmp66 = rtvTmp69;
-                    if(rtvTmp66 != null)
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if(chattingMsg != null)
                     {
-                        newObj.chatting_msg = rtvTmp66;
+                        newObj.chatting_msg = chattingMsg;
                     }
                     break;
                 default:
@@ -167,10 +166,10 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                         newObj = new marble.valvobex.chatting.protocol.channel_chatting_room_chatting_req();
                         ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                     }
-                    int rtvTmp87 = reader.ReadInt32();
+                    int wireValue = reader.ReadInt32();
                     // This id range check must match the Write above, or values written there are
                     // rejected on read.
-                    switch(rtvTmp87)
+                    switch(wireValue)
                     {
                         case 1: case 2: case 3: case 4:
                         case 100: case 101: case 102:
@@ -179,8 +178,8 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                         case 400: case 401: case 402: case 403: case 404: case 405: case 406: case 407: case 408: case 409: case 410:
                         case 500: case 501: case 502: case 503: case 504: case 505: case 506: case 507: case 508: case 509: case 510: case 511: case 512: case 513: case 514:
                         case 600: case 601: case 602:
-                            msgid_ = (marble.valvobex.chatting.protocol.MsgId)rtvTmp87; break;
-                        default: reader.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), rtvTmp87); break;
+                            msgid_ = (marble.valvobex.chatting.protocol.MsgId)wireValue; break;
+                        default: reader.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), wireValue); break;
                     }
                     newObj.msgid = msgid_;
                     break;
@@ -190,14 +189,13 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                         newObj = new marble.valvobex.chatting.protocol.channel_chatting_room_chatting_req();
                         ProtoBuf.ProtoReader.NoteObject(newObj, reader);
                     }
-                    var rtvTmp89 = newObj.chatting_msg;
-                    var rtvTmp95 = ProtoBuf.ProtoReader.StartSubItem(reader);
-                    var rtvTmp88 = Read(rtvTmp89, reader);
-                    ProtoBuf.ProtoReader.EndSubItem(rtvTmp95, reader);
-                    var rtvTmp86 = rtvTmp88;
-                    if(rtvTmp86 != null)
+                    var currentMsg = newObj.chatting_msg;
+                    var token = ProtoBuf.ProtoReader.StartSubItem(reader);
+                    var chattingMsg = Read(currentMsg, reader);
+                    ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                    if(chattingMsg != null)
                     {
-                        newObj.chatting_msg = rtvTmp86;
+                        newObj.chatting_msg = chattingMsg;
                     }
                     break;
                 default:

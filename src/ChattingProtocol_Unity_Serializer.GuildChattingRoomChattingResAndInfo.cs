@@ -97,17 +97,17 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
                         if (message == null) { message = new g::guild_chatting_room_chatting_req(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
                         // The existing chatting_msg is passed in, so a repeated field 2 merges
                         // into it instead of replacing it.
-                        var value_m0000002 = message.chatting_msg;
+                        var currentMsg = message.chatting_msg;
                         // StartSubItem limits the nested Read to this field's length-prefixed
                         // bytes. EndSubItem must follow with the same token, even if the nested
                         // message is empty.
-                        var subItemToken_d0000002 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var result_m0000002 = Read(value_m0000002, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken_d0000002, reader);
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var chattingMsg = Read(currentMsg, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         // The property is replaced only when the nested Read returns an object.
                         // When it merged into the existing value, this assignment stores that same
                         // instance.
-                        if ((object)result_m0000002 != null) message.chatting_msg = result_m0000002;
+                        if ((object)chattingMsg != null) message.chatting_msg = chattingMsg;
                         break;
                     }
                     default:
@@ -205,16 +205,16 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
             }
             // A null error_code leaves out field 2 entirely, so the reader keeps whatever
             // error_code the instance already holds.
-            var value_m0000005 = message.error_code;
-            if (value_m0000005 != null)
+            var errorCode = message.error_code;
+            if (errorCode != null)
             {
                 ProtoBuf.ProtoWriter.WriteFieldHeader(2, pb::WireType.String, writer);
                 // The token from StartSubItem must be passed to the matching EndSubItem. It lets
                 // the writer fix up the length prefix of the nested message once its size is
                 // known.
-                var subItemToken_m0000005 = ProtoBuf.ProtoWriter.StartSubItem(value_m0000005, writer);
-                Write(value_m0000005, writer);
-                ProtoBuf.ProtoWriter.EndSubItem(subItemToken_m0000005, writer);
+                var token = ProtoBuf.ProtoWriter.StartSubItem(errorCode, writer);
+                Write(errorCode, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             // Unknown fields kept from an earlier read are emitted after the known fields, so they
             // are not lost when a message is re-sent.
@@ -306,11 +306,11 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
                         if (message == null) { message = new g::guild_chatting_room_chatting_res(); ProtoBuf.ProtoReader.NoteObject(message, reader); }
                         // The existing error_code is merged into rather than replaced when field 2
                         // appears more than once.
-                        var value_m0000008 = message.error_code;
-                        var subItemToken_d0000008 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        var result_m0000008 = Read(value_m0000008, reader);
-                        global::ProtoBuf.ProtoReader.EndSubItem(subItemToken_d0000008, reader);
-                        if ((object)result_m0000008 != null) message.error_code = result_m0000008;
+                        var currentErrorCode = message.error_code;
+                        var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+                        var errorCode = Read(currentErrorCode, reader);
+                        global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+                        if ((object)errorCode != null) message.error_code = errorCode;
                         break;
                     }
                     default:
@@ -333,12 +333,12 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
         {
             if (object.ReferenceEquals(message.GetType(), typeof(g::guild_chatting_room_info))) {}
             else global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(g::guild_chatting_room_info), message.GetType());
-            var value_m0000011 = message.current_joined_member_count;
+            var memberCount = message.current_joined_member_count;
                       // The count is always written, even when it is 0, unlike msgid. For example,
                       // 5 is encoded as the tag byte 0x08 followed by 0x05. A negative count is
                       // sign-extended as a varint and takes 10 bytes.
                       ProtoBuf.ProtoWriter.WriteFieldHeader(1, pb::WireType.Variant, writer);
-                      ProtoBuf.ProtoWriter.WriteInt32(value_m0000011, writer);
+                      ProtoBuf.ProtoWriter.WriteInt32(memberCount, writer);
             ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
         }
         /// <summary>

@@ -346,27 +346,25 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                     // The existing error_code is passed in, so a repeated field 2 merges into the
                     // same nested object instead of replacing it. When error_code is null, the
                     // nested Read creates a new object.
-                    var __tmp11 = Read(obj.error_code, reader);
+                    var errorCode = Read(obj.error_code, reader);
 
                     // EndSubItem must run after the nested Read with the matching token. It checks
                     // that the nested message consumed exactly its declared length before the
                     // outer loop continues.
                     ProtoBuf.ProtoReader.EndSubItem(tmpToken11, reader);
-                    var __vals_error_code = __tmp11;
                     // A null here keeps any error_code already on obj, matching the null-skip rule
                     // used for guild_id.
-                    if (__vals_error_code != null) obj.error_code = __vals_error_code;
+                    if (errorCode != null) obj.error_code = errorCode;
                     continue;
                 case 3:
                     if (obj == null) { obj = new marble.valvobex.chatting.protocol.guild_chatting_room_join_res(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }
                     var tmpToken12 = ProtoBuf.ProtoReader.StartSubItem(reader);
                     // As with field 2, the current guild_chatting_room_info is handed to the
                     // nested Read, so repeated occurrences merge into one object.
-                    var __tmp12 = Read(obj.guild_chatting_room_info, reader);
+                    var roomInfo = Read(obj.guild_chatting_room_info, reader);
 
                     ProtoBuf.ProtoReader.EndSubItem(tmpToken12, reader);
-                    var __vals_guild_chatting_room_info = __tmp12;
-                    if (__vals_guild_chatting_room_info != null) obj.guild_chatting_room_info = __vals_guild_chatting_room_info;
+                    if (roomInfo != null) obj.guild_chatting_room_info = roomInfo;
                     continue;
                 default:
                     if (obj == null) { obj = new marble.valvobex.chatting.protocol.guild_chatting_room_join_res(); ProtoBuf.ProtoReader.NoteObject(obj, reader); }

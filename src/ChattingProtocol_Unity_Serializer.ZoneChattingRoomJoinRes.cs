@@ -78,23 +78,23 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
                 default: global::ProtoBuf.ProtoWriter.ThrowEnumException(dest, (object)__vtargetmsgid); break;
             }
         }
-        global::marble.valvobex.chatting.protocol.error_code __verror_code = instance.error_code;
-        if (__verror_code != null)
+        global::marble.valvobex.chatting.protocol.error_code errorCode = instance.error_code;
+        if (errorCode != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
             // The sub-item token brackets the nested message so that its length prefix can be
             // filled in. Every StartSubItem must be paired with an EndSubItem on the same writer.
-            global::ProtoBuf.SubItemToken __token_error_code = global::ProtoBuf.ProtoWriter.StartSubItem(__verror_code, dest);
-            Write(__verror_code, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(__token_error_code, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(errorCode, dest);
+            Write(errorCode, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
-        global::marble.valvobex.chatting.protocol.zone_chatting_room_info __vzone_chatting_room_info = instance.zone_chatting_room_info;
-        if (__vzone_chatting_room_info != null)
+        global::marble.valvobex.chatting.protocol.zone_chatting_room_info roomInfo = instance.zone_chatting_room_info;
+        if (roomInfo != null)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
-            global::ProtoBuf.SubItemToken __token_zone_chatting_room_info = global::ProtoBuf.ProtoWriter.StartSubItem(__vzone_chatting_room_info, dest);
-            Write(__vzone_chatting_room_info, dest);
-            global::ProtoBuf.ProtoWriter.EndSubItem(__token_zone_chatting_room_info, dest);
+            global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(roomInfo, dest);
+            Write(roomInfo, dest);
+            global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
         }
         // Unknown fields that were kept during Read are written back here, so a message that
         // passes through unchanged keeps them.
@@ -129,27 +129,25 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
                     break;
                 case 2:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::marble.valvobex.chatting.protocol.zone_chatting_room_join_res(), source);
-                    global::marble.valvobex.chatting.protocol.error_code __error_codeerror_code = instance.error_code;
+                    global::marble.valvobex.chatting.protocol.error_code currentErrorCode = instance.error_code;
                     // The existing error_code, which may be null, is passed to Read so that a
                     // repeated field 2 merges into it instead of replacing it.
-                    global::ProtoBuf.SubItemToken __token_error_code = global::ProtoBuf.ProtoReader.StartSubItem(source);
-                    var ___error_codeerror_code = Read(__error_codeerror_code, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(__token_error_code, source);
-                    var __verror_code = ___error_codeerror_code;
-                    if (__verror_code != null) instance.error_code = __verror_code;
+                    global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    var errorCode = Read(currentErrorCode, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (errorCode != null) instance.error_code = errorCode;
                     break;
                 case 3:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::marble.valvobex.chatting.protocol.zone_chatting_room_join_res(), source);
-                    global::marble.valvobex.chatting.protocol.zone_chatting_room_info __zone_chatting_room_infozone_chatting_room_info = instance.zone_chatting_room_info;
+                    global::marble.valvobex.chatting.protocol.zone_chatting_room_info currentRoomInfo = instance.zone_chatting_room_info;
                     // The token variable from field 2 is reused here. Each token is opened and
                     // closed within a single case, so the two never overlap.
-                    __token_error_code = global::ProtoBuf.ProtoReader.StartSubItem(source);
+                    token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                     // As with field 2, the current room info is passed in so that repeated
                     // occurrences of field 3 merge together.
-                    var ___zone_chatting_room_infozone_chatting_room_info = Read(__zone_chatting_room_infozone_chatting_room_info, source);
-                    global::ProtoBuf.ProtoReader.EndSubItem(__token_error_code, source);
-                    var __vzone_chatting_room_info = ___zone_chatting_room_infozone_chatting_room_info;
-                    if (__vzone_chatting_room_info != null) instance.zone_chatting_room_info = __vzone_chatting_room_info;
+                    var roomInfo = Read(currentRoomInfo, source);
+                    global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+                    if (roomInfo != null) instance.zone_chatting_room_info = roomInfo;
                     break;
                 default:
                     if (instance == null) global::ProtoBuf.ProtoReader.NoteObject(instance = new global::marble.valvobex.chatting.protocol.zone_chatting_room_join_res(), source);
