@@ -227,9 +227,8 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                 ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(source);
                 marble.valvobex.chatting.protocol.error_code val2 = Read(val, source);
                 ProtoBuf.ProtoReader.EndSubItem(token, source);
-                var val_temp = val2;
                 // A null result never clears an error_code that is already set.
-                if (val_temp != null)
+                if (val2 != null)
                 {
                     instance.error_code = val2;
                 }

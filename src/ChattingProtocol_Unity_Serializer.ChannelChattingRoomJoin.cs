@@ -361,12 +361,11 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
                     ProtoBuf.SubItemToken subItemToken = ProtoBuf.ProtoReader.StartSubItem(reader);
                     marble.valvobex.chatting.protocol.error_code data_error_code = Read(field_error_code, reader);
                     ProtoBuf.ProtoReader.EndSubItem(subItemToken, reader);
-                    marble.valvobex.chatting.protocol.error_code obj_newVal = data_error_code;
                     // The nested Read returns an object even for an empty record, so after any
                     // field 2 error_code is non-null. The null check only guards the assignment.
-                    if (obj_newVal != null)
+                    if (data_error_code != null)
                     {
-                        obj.error_code = obj_newVal;
+                        obj.error_code = data_error_code;
                     }
                     break;
                 case 3:

@@ -224,10 +224,9 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel {
 				SubItemToken token = ProtoReader.StartSubItem(reader);
 				marble.valvobex.chatting.protocol.error_code readErrorCode = Read(subItem, reader);
 				ProtoReader.EndSubItem(token, reader);
-				marble.valvobex.chatting.protocol.error_code errorCode = readErrorCode;
 				// A null result leaves the current error_code in place instead of clearing it.
-				if (errorCode != null) {
-					message.error_code = errorCode;
+				if (readErrorCode != null) {
+					message.error_code = readErrorCode;
 				}
 				break;
 			}

@@ -333,10 +333,9 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel {
                     var tok = ProtoBuf.ProtoReader.StartSubItem(reader);
                     marble.valvobex.chatting.protocol.error_code tmpVal = Read(tmp, reader);
                     ProtoBuf.ProtoReader.EndSubItem(tok, reader);
-                    marble.valvobex.chatting.protocol.error_code newVal = tmpVal;
                     // Read never returns null, so in practice this always assigns. It keeps an
                     // earlier error_code only if the nested Read were ever to yield null.
-                    if (newVal != null) obj.error_code = newVal;
+                    if (tmpVal != null) obj.error_code = tmpVal;
                     break;
                 }
                 default:

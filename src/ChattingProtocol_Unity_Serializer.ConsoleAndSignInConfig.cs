@@ -556,13 +556,12 @@
                     int arrField = source.FieldNumber;
                     do
                     {
-                    var val = tmp;
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     // Passing null means each element is built from its own bytes and is not
                     // merged into any existing room_status.
                     var item = Read((global::marble.valvobex.chatting.constant.room_status)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    val.Add(item);
+                    tmp.Add(item);
                     } while (source.TryReadFieldHeader(arrField));
                 
             }
@@ -579,11 +578,10 @@
                     int arrField = source.FieldNumber;
                     do
                     {
-                    var val = tmp;
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     var item = Read((global::marble.valvobex.chatting.constant.room_status)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    val.Add(item);
+                    tmp.Add(item);
                     } while (source.TryReadFieldHeader(arrField));
                 
             }
@@ -600,11 +598,10 @@
                     int arrField = source.FieldNumber;
                     do
                     {
-                    var val = tmp;
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     var item = Read((global::marble.valvobex.chatting.constant.room_status)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    val.Add(item);
+                    tmp.Add(item);
                     } while (source.TryReadFieldHeader(arrField));
                 
             }
@@ -621,11 +618,10 @@
                     int arrField = source.FieldNumber;
                     do
                     {
-                    var val = tmp;
                     var token = ProtoBuf.ProtoReader.StartSubItem(source);
                     var item = Read((global::marble.valvobex.chatting.constant.room_status)null, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
-                    val.Add(item);
+                    tmp.Add(item);
                     } while (source.TryReadFieldHeader(arrField));
                 
             }

@@ -462,10 +462,9 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
 				// EndSubItem checks that the nested read consumed exactly the announced length, so
 				// the nested Read must stop at its own end.
 				ProtoBuf.ProtoReader.EndSubItem(read2, b);
-				marble.valvobex.chatting.protocol.chatting_message write = read3;
-				if(write != null)
+				if(read3 != null)
 				{
-					a.chatting_msg = write;
+					a.chatting_msg = read3;
 				}
 				break;
 			default:

@@ -492,8 +492,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
 				msgid_2 = marble.valvobex.chatting.protocol.MsgId.TEST_SHOW_IND_REQ;
 				break;
 			}
-			marble.valvobex.chatting.protocol.MsgId msgid = msgid_2;
-			guild_chatting_room_join_ntf_1.msgid = msgid;
+			guild_chatting_room_join_ntf_1.msgid = msgid_2;
 		}
 		// A message with no fields at all still yields a new, registered object, so callers never
 		// see null.

@@ -676,11 +676,10 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
 				marble.valvobex.chatting.protocol.error_code result = Read(error_code, reader);
 				ProtoBuf.ProtoReader.EndSubItem(token, reader);
-				marble.valvobex.chatting.protocol.error_code readErrorCode = result;
 				// A null result leaves the current error_code in place rather than clearing it.
-				if (readErrorCode != null)
+				if (result != null)
 				{
-					value.error_code = readErrorCode;
+					value.error_code = result;
 				}
 				break;
 			}

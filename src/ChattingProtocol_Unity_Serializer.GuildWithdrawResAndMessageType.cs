@@ -202,12 +202,11 @@ public sealed partial class ChattingProtocol_Unity_Serializer : global::ProtoBuf
                     global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                     global::marble.valvobex.chatting.protocol.error_code error_code2 = Read(error_code, reader);
                     global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                    global::marble.valvobex.chatting.protocol.error_code error_code3 = error_code2;
                     // The assignment only happens for a non-null result, so an existing error_code
                     // is never cleared here.
-                    if (error_code3 != null)
+                    if (error_code2 != null)
                     {
-                        instance.error_code = error_code3;
+                        instance.error_code = error_code2;
                     }
 
                     continue;

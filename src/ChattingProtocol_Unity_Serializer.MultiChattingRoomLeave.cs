@@ -426,9 +426,8 @@ using marble.valvobex.chatting.protocol;
                                 source.ThrowEnumException(typeof(marble.valvobex.chatting.protocol.MsgId), value);
                                 break;
                         }
-                        marble.valvobex.chatting.protocol.MsgId next = tmp4;
                         // If field 1 repeats, the last value wins.
-                        instance.msgid = next;
+                        instance.msgid = tmp4;
                         break;
                     case 2:
                         if(instance == null) {
@@ -448,11 +447,10 @@ using marble.valvobex.chatting.protocol;
                         ProtoBuf.SubItemToken token0 = ProtoBuf.ProtoReader.StartSubItem(source);
                         marble.valvobex.chatting.protocol.error_code next5 = Read(subBuilder0, source);
                         ProtoBuf.ProtoReader.EndSubItem(token0, source);
-                        marble.valvobex.chatting.protocol.error_code next4 = next5;
                         // A null result would wipe out an existing value, so only a non-null one
                         // is stored.
-                        if(next4 != null) {
-                            instance.error_code = next4;
+                        if(next5 != null) {
+                            instance.error_code = next5;
                         }
                         break;
                     default:

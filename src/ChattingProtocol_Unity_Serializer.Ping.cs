@@ -460,8 +460,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
 		}
 		// An empty input never enters the loop, so the instance may still be null here. A fresh
 		// object is created so the caller never receives null.
-		object obj3 = instance;
-		if (obj3 == null)
+		if (instance == null)
 		{
 			marble.valvobex.chatting.protocol.ping_req obj4;
 			instance = (obj4 = new marble.valvobex.chatting.protocol.ping_req());
@@ -735,12 +734,11 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					marble.valvobex.chatting.protocol.error_code error_code = Read(errorCode, source);
 					ProtoReader.EndSubItem(token, source);
-					marble.valvobex.chatting.protocol.error_code error_code2 = error_code;
 					// The instance's field is only replaced when the nested read returned an
 					// object. A null result leaves whatever was there before.
-					if (error_code2 != null)
+					if (error_code != null)
 					{
-						instance.error_code = error_code2;
+						instance.error_code = error_code;
 					}
 				}
 			}
@@ -1166,8 +1164,7 @@ public sealed partial class ChattingProtocol_Unity_Serializer : TypeModel
 		}
 		// This covers an empty message or sub-message, so that a caller always gets a non-null
 		// ping_res, even when there were no fields.
-		object obj4 = instance;
-		if (obj4 == null)
+		if (instance == null)
 		{
 			marble.valvobex.chatting.protocol.ping_res obj5;
 			instance = (obj5 = new marble.valvobex.chatting.protocol.ping_res());

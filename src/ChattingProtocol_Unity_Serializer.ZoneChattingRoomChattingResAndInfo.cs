@@ -441,11 +441,10 @@ public sealed partial class ChattingProtocol_Unity_Serializer : ProtoBuf.Meta.Ty
           ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(reader);
           var x2 = Read(y2, reader);
           ProtoBuf.ProtoReader.EndSubItem(token2, reader);
-          var x = x2;
           // The nested Read does not return null for a present field; the check only keeps an
           // existing value from being cleared.
-          if (x != null)
-            message.error_code = x;
+          if (x2 != null)
+            message.error_code = x2;
           continue;
         // Unrecognised field numbers are stored so Write can emit them again through
         // AppendExtensionData.
